@@ -1,0 +1,17 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace JALBETIA.Web.Catalogos
+{
+    public partial class CatalogoCoberturas : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Class name differs from the file name; the markup's Inherits must name this class.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace JALBETIA.Web.Catalogos
+{
+    public partial class CatalogoUso : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Runs on every request; nothing is initialised server-side.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

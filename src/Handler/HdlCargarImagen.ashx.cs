@@ -1,0 +1,84 @@
+using JALBETIA.Comun;
+using JALBETIA.ModeloWeb.Response;
+using log4net;
+using Newtonsoft.Json;
+using System;
+using System.Configuration;
+using System.IO;
+using System.Web;
+
+namespace JALBETIA.Web.Handler
+{
+    /// <summary>
+    /// Descripción breve de HdlCargarImagen
+    /// </summary>
+    public class HdlCargarImagen : IHttpHandler
+    {
+        private static readonly log4net.ILog _log = log4net.LogManager.GetLogger(typeof(HdlCargarPlantillaPdf));
+
+        public void ProcessRequest(HttpContext context)
+        {
+            oResBasico objResPdf = new oResBasico();
+            try
+            {
+
+                string catalogo = context.Request.Params["catalogo"];
+                string urlImagen = string.Empty;
+                switch (catalogo)
+                {
+                    case "1":
+                        urlImagen = context.Server.MapPath("~/" + ConfigurationManager.AppSettings["urlImagen"].ToString());
+                        break;
+
+                    default:
+                        urlImagen = context.Server.MapPath("~/" + ConfigurationManager.AppSettings["urlImagenAseguradoras"].ToString());
+                        break;
+                }
+                if (!Directory.Exists(urlImagen))
+                {
+                    Directory.CreateDirectory(urlImagen);
+                }
+                HttpFileCollection uploadFiles = context.Request.Files;
+
+                if (context.Request.Files.Count > 0)
+                {
+                    HttpPostedFile file = null;
+                    for (int i = 0; i < context.Request.Files.Count; i++)
+                    {
+                        file = context.Request.Files[i];
+                        if (file.ContentLength > 0 && MimeMapping.GetMimeMapping(Path.GetFileName(file.FileName)).StartsWith("image/", StringComparison.OrdinalIgnoreCase))
+                        {
+                            String strFilename = Path.GetFileName(file.FileName); //Uploaded file name
+                            String sSavePath = Path.Combine(urlImagen, strFilename);
+                            int p = 1;
+                            while (File.Exists(sSavePath))
+                            {
+                                sSavePath = Path.Combine(urlImagen, strFilename.Replace(strFilename.Substring(strFilename.LastIndexOf('.')), "_" + p.ToString() + strFilename.Substring(strFilename.LastIndexOf('.'))));
+                                p++;
+                            }
+                            file.SaveAs(sSavePath);
+                            objResPdf.Mensaje = sSavePath.Substring(sSavePath.LastIndexOf('\\') + 1);
+                            objResPdf.ReponseCode = "00";
+                        }
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+                _log.Error(Errores.Metodo(ex));
+                objResPdf.ReponseCode = "01";
+            }
+            context.Response.ContentType = "application/json";
+            context.Response.Write(JsonConvert.SerializeObject(objResPdf));
+        }
+
+        public bool IsReusable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using JALBETIA.Comunicacion.WCF_Cotizacion;
+using log4net;
+using System;
+using System.Text;
+using System.Web;
+using ICotizacion = JALBETIA.Comunicacion.WCF_Cotizacion.ICotizacion;
+
+
+namespace JALBETIA.Web.Handler
+{
+    /// <summary>
+    /// Descripción breve de HdlDescargaCotizacion
+    /// </summary>
+    public class HdlDescargaCotizacion : IHttpHandler
+    {
+
+        public void ProcessRequest(HttpContext context)
+        {
+            byte[] idCotizacion = Convert.FromBase64String((string)context.Request.Params["IdCotizacion"]);
+            int idCotizacionDescrip = Convert.ToInt32(Encoding.ASCII.GetString(idCotizacion));
+
+            byte[] IdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            int idIdPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(IdPlantillaNombre));
+
+            oReqGuardaCotizacion objReqGuardaCotiz = new oReqGuardaCotizacion
+            {
+                IdCotizacion = idCotizacionDescrip,
+                IdPlantillaNombre = idIdPlantillaNombre
+            };
+
+
+            ICotizacion client = Comunicacion.Cotizacion.Cotizacion.GetClient();
+            oResCaratula objRes = client.ExportaCotizacion(objReqGuardaCotiz);
+            if (objRes.ResponseCode == "00")
+            {
+                byte[] data = Convert.FromBase64String(objRes.Base64);
+                string filename = objRes.NombreArchivo + ".pdf";
+                context.Response.ContentType = "application/pdf";
+                context.Response.AddHeader("Content-Disposition", string.Format("inline;filename=" + filename));
+                context.Response.AddHeader("Content-Length", data.Length.ToString());
+                context.Response.BinaryWrite(data);
+                context.Response.Flush();
+                context.Response.End();
+            }
+
+        }
+
+        public bool IsReusable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using JALBETIA.Comunicacion.WCF_Cotizacion;
+using log4net;
+using System;
+using System.Text;
+using System.Web;
+using ICotizacion = JALBETIA.Comunicacion.WCF_Cotizacion.ICotizacion;
+
+
+namespace JALBETIA.Web.Handler
+{
+    /// <summary>
+    /// Descripción breve de HdlDescargaPoliza
+    /// </summary>
+    public class HdlDescargaPoliza : IHttpHandler
+    {
+
+        public void ProcessRequest(HttpContext context)
+        {
+
+            byte[] idPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
+            int idPolizaDescrip = Convert.ToInt32(Encoding.ASCII.GetString(idPoliza));
+
+            byte[] IdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            int idIdPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(IdPlantillaNombre));
+
+            oReqPoliza objReqPol = new oReqPoliza
+            {
+                IdPoliza = idPolizaDescrip,
+                IdPlantillaNombre = idIdPlantillaNombre
+            };
+
+
+            ICotizacion client = Comunicacion.Cotizacion.Cotizacion.GetClient();
+            oResCaratula objRes = client.GeneraCaratula(objReqPol);
+            if (objRes.ResponseCode == "00")
+            {
+                byte[] data = Convert.FromBase64String(objRes.Base64);
+                string filename = objRes.NombreArchivo + ".pdf";
+                context.Response.ContentType = "application/pdf";
+                context.Response.AddHeader("Content-Disposition", string.Format("inline;filename=" + filename));
+                context.Response.AddHeader("Content-Length", data.Length.ToString());
+                context.Response.BinaryWrite(data);
+                context.Response.Flush();
+                context.Response.End();
+            }
+
+        }
+
+        public bool IsReusable
+        {
+            get
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,504 @@
+using JALBETIA.Comunicacion.WCF_Mantenimiento;
+using System.Web;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
+using WCF_Mantenimiento = JALBETIA.Comunicacion.WCF_Mantenimiento;
+using static JALBETIA.Web.Servicios.General.Usuarios;
+
+namespace JALBETIA.Web.Servicios.Mantenimiento
+{
+    public partial class Mantenimiento : IMantenimiento
+    {
+        /// <summary>
+        /// Every method in this class follows the same pattern: check the session first, return a
+        /// bare "S01" response when ValidaSesion is true, and only then build a client and forward
+        /// the call. Keep the check first so the session is never read and the backend never
+        /// reached for a rejected call.
+        /// </summary>
+        public oResListadoBasico ListarPaquete()
+        {
+            // When this is true, the backend is never called. The caller must treat "S01" as a
+            // session rejection, not as an empty list.
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            // A fresh client is obtained on every call. Whatever the backend returns, including
+            // failures reported in its own ResponseCode, is passed back unchanged.
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListarPaquete();
+            return consul;
+        }
+
+        public oResListadoBasico ListarUsoSubramo()
+        {
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListarUsoSubramo();
+            return consul;
+        }
+
+        public oResListadoBasico ListarMarcaSubmarca()
+        {
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListarMarcaSubmarca();
+            return consul;
+        }
+
+        public oResBasico AddAseguradora(oReqCoberturasAseguradora objRequest)
+        {
+            // This returns the oResListadoBasico type even though the method declares oResBasico.
+            // The caller only gets ResponseCode "S01" and no backend call is made.
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            // This assumes the session holds an oResLogin under "objUsuario" once ValidaSesion has
+            // let the call through. A missing entry would make objUsario null and throw on the
+            // next line.
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            // This overwrites any iIdUsuario the client sent, so the backend records the session
+            // user and not a value from the request.
+            objRequest.iIdUsuario = objUsario.IdUsuario;
+            var consul = obj.AddAseguradora(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// This mirrors AddAseguradora. The request carries the session user in iIdUsuario, not in
+        /// IdUsuario.
+        /// </summary>
+        public oResBasico DropAseguradora(oReqCoberturasAseguradora objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsario.IdUsuario;
+            var consul = obj.DropAseguradora(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// This forwards the list filter as received. No user is stamped here, unlike
+        /// ListaConstanteVida and ListaRangosPolizaVida.
+        /// </summary>
+        public oResListadoGenericoOfoResIVAyOv15nO6  ListaIVA(oReqListarGenerico objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoGenericoOfoResIVAyOv15nO6  { ResponseCode = "S01" };   
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListaIVA(objRequest);
+            return consul;
+        }
+
+        public oResCatalogoIVA ObtieneIVA(oReqCatalogoIVA objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoIVA { ResponseCode = "S01" };   
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ObtieneIVA(objRequest);
+            return consul;
+        }
+
+        public oResBasico ActualizaIVA(oReqCatalogoIVA objRequest)
+        {
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };  
+            
+            // The user is stamped before the client is created, so the update always reaches the
+            // backend attributed to the session user.
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario; 
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ActualizaIVA(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// This forwards the delete without setting IdUsuario, so the request reaches the backend
+        /// with whatever IdUsuario the caller supplied.
+        /// </summary>
+        public  oResBasico EliminaIVA(oReqCatalogoIVA objRequest)
+        {
+
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+             
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.EliminaIVA(objRequest);
+            return consul;
+
+        }
+
+        public oResListadoBasico ListarTipoSubsidio()
+        {
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListarTipoSubsidio();
+            return consul;
+        }
+
+        /// <summary>
+        /// ListaTipoSubsidio takes a filter and returns a generic page. ListarTipoSubsidio above
+        /// takes no arguments and returns a basic list.
+        /// </summary>
+        public oResListadoGenericoOfoResTipoSubsidioyOv15nO6 ListaTipoSubsidio(oReqListarGenerico objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoGenericoOfoResTipoSubsidioyOv15nO6 { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListaTipoSubsidio(objRequest);
+            return consul;
+        }
+
+        public oResCatalogoTipoSubsidio ObtieneTipoSubsidio(oReqCatalogoTipoSubsidio objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoTipoSubsidio { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ObtieneTipoSubsidio(objRequest);
+            return consul;
+        }
+
+        public oResBasico ActualizaTipoSubsidio(oReqCatalogoTipoSubsidio objRequest)
+        {
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            // Any IdUsuario sent by the client is replaced with the session user before the update
+            // is forwarded.
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario;
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ActualizaTipoSubsidio(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// As with EliminaIVA, the delete is forwarded without stamping the session user.
+        /// </summary>
+        public oResBasico EliminaTipoSubsidio(oReqCatalogoTipoSubsidio objRequest)
+        {
+
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.EliminaTipoSubsidio(objRequest);
+            return consul;
+
+        }
+
+        /// <summary>
+        /// Among the generic list calls, this one and ListaRangosPolizaVida are the only ones that
+        /// stamp the user into the filter.
+        /// </summary>
+        public oResListadoGenericoOfoResConstanteVidayOv15nO6 ListaConstanteVida(oReqListarGenerico objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoGenericoOfoResConstanteVidayOv15nO6 { ResponseCode = "S01" };
+
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            ((oFiltros)objRequest).IdUsuario = objUsario.IdUsuario;
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListaConstanteVida(objRequest);
+            return consul;
+        }
+
+        public oResCatalogoConstanteVida ObtieneConstanteVida(oReqCatalogoConstanteVida objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoConstanteVida { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ObtieneConstanteVida(objRequest);
+            return consul;
+        }
+
+        public oResBasico ActualizaConstanteVida(oReqCatalogoConstanteVida objRequest)
+        {
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario;
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ActualizaConstanteVida(objRequest);
+            return consul;
+        }
+
+        public oResBasico EliminaConstanteVida(oReqCatalogoConstanteVida objRequest)
+        {
+
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.EliminaConstanteVida(objRequest);
+            return consul;
+
+        }
+
+        public oResListadoBasico ListarProgramaAseguradora()
+        {
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListarProgramaAseguradora();
+            return consul;
+        }
+
+        /// <summary>
+        /// The public name ListarProgramasA differs from the backend operation ListarProgramaA that
+        /// it forwards to.
+        /// </summary>
+        public oResListadoBasico ListarProgramasA()
+        {
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListarProgramaA();
+            return consul;
+        }
+
+        public oResListadoBasico ListarAseguradora()
+        {
+            if (ValidaSesion())
+                return new oResListadoBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListarAseguradora();
+            return consul;
+        }
+
+        public oResListadoGenericoOfoResTablaRangosPolizaVidayOv15nO6 ListaRangosPolizaVida(oReqListarGenerico objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoGenericoOfoResTablaRangosPolizaVidayOv15nO6 { ResponseCode = "S01" };
+
+            // The session user is read only after ValidaSesion has passed.
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            ((oFiltros)objRequest).IdUsuario = objUsario.IdUsuario;
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListaRangosPolizaVida(objRequest);
+            return consul;
+        }
+
+        public oResCatalogoRangosPolizaVida ObtieneRangosPolizaVida(oReqCatalogoRangosPolizaVida objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoRangosPolizaVida { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ObtieneRangosPolizaVida(objRequest);
+            return consul;
+        }
+
+        public oResBasico ActualizaRangosPolizaVida(oReqCatalogoRangosPolizaVida objRequest)
+        {
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario;
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ActualizaRangosPolizaVida(objRequest);
+            return consul;
+        }
+
+        public oResBasico EliminaRangosPolizaVida(oReqCatalogoRangosPolizaVida objRequest)
+        {
+
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.EliminaRangosPolizaVida(objRequest);
+            return consul;
+
+        }
+
+        /// <summary>
+        /// The package catalog filter is forwarded without a user id.
+        /// </summary>
+        public oResListadoGenericoOfoResGeneralyOv15nO6 ListaCatalogoPaquetes(oReqListarGenerico objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoGenericoOfoResGeneralyOv15nO6 { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ListaCatalogoPaquetes(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// The update carries the session user in IdUsuario.
+        /// </summary>
+        public oResBasico ActualizaCatalogoPaquetes(oReqCatalogo objRequest)
+        {
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario;
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ActualizaCatalogoPaquetes(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// The package delete is forwarded without stamping the user.
+        /// </summary>
+        public oResBasico EliminaCatalogoPaquetes(oReqCatalogo objRequest)
+        {
+
+            if (ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.EliminaCatalogoPaquetes(objRequest);
+            return consul;
+
+        }
+
+        public oResCatalogoPaquete ObtieneCatalogoPaquete(oReqCatalogo objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoPaquete { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var consul = obj.ObtieneCatalogoPaquete(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// Program/brand links use IdUsuario, while the insurer and package links below use
+        /// iIdUsuario. Set the property that matches each request type.
+        /// </summary>
+        public oResBasico AddProgramaMarca(oReqCatalogoProgramaMarca objRequest)
+        {
+            // The rejection object is an oResCatalogoPaquete returned as oResBasico. Only
+            // ResponseCode "S01" is set.
+            if (ValidaSesion())
+                return new oResCatalogoPaquete { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario;
+            var consul = obj.AddProgramaMarca(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// Even this list call stamps the user, because it shares oReqCatalogoProgramaMarca with
+        /// the add and delete calls.
+        /// </summary>
+        public oResListadoGenericoOfoResCatalogoProgramaMarcayOv15nO6 ListaCatalogoProgramaMarca(oReqCatalogoProgramaMarca objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoGenericoOfoResCatalogoProgramaMarcayOv15nO6 { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario;
+            var consul = obj.ListaCatalogoProgramaMarca(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// Unlike the other Elimina methods, this delete stamps the session user before forwarding.
+        /// </summary>
+        public oResBasico EliminaCatalogoProgramaMarca(oReqCatalogoProgramaMarca objRequest)
+        {
+            if (ValidaSesion())
+                return new oResListadoGenericoOfoResCatalogoProgramaMarcayOv15nO6 { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsario.IdUsuario;
+            var consul = obj.EliminaCatalogoProgramaMarca(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// This links a package with an insurer. The session user goes into iIdUsuario.
+        /// </summary>
+        public oResBasico AddPAseguradora(oReqCatalogoPaqueteAseguradora objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoPaquete { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsario.IdUsuario;
+            var consul = obj.AddPAseguradora(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// The removal is stamped with the session user, the same as the add.
+        /// </summary>
+        public oResBasico DropPAseguradora(oReqCatalogoPaqueteAseguradora objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoPaquete { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsario.IdUsuario;
+            var consul = obj.DropPAseguradora(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// This adds a package configuration entry. The user id is stamped before the call, as in
+        /// the other Add/Drop pairs.
+        /// </summary>
+        public oResBasico AddPConfiguracion(oReqCatalogoPaqueteConfiguracion objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoPaquete { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsario.IdUsuario;
+            var consul = obj.AddPConfiguracion(objRequest);
+            return consul;
+        }
+
+        /// <summary>
+        /// This removes a package configuration entry, again stamped with the session user.
+        /// </summary>
+        public oResBasico DropPConfiguracion(oReqCatalogoPaqueteConfiguracion objRequest)
+        {
+            if (ValidaSesion())
+                return new oResCatalogoPaquete { ResponseCode = "S01" };
+
+            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsario.IdUsuario;
+            var consul = obj.DropPConfiguracion(objRequest);
+            return consul;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using JALBETIA.Comunicacion.Usuarios;
+using JALBETIA.Comunicacion.WCF_Login;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace JALBETIA.Web.Usuarios
+{
+    public partial class Principal : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+           
+        }      
+    }
+}
