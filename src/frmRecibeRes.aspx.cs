@@ -23,7 +23,7 @@ namespace JALBETIA.Web
                 if (val=="001")
                 {
                     oReqPoliza objReq = new oReqPoliza();
-                    ICotizacion clientC = Cotizacion.GetClient();
+                    ICotizacion clientC = JALBETIA.Comunicacion.Cotizacion.Cotizacion.GetClient();
 
                     objReq.NumeroPoliza = firstSegment;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using JALBETIA.Web.Usercontrol;
 
 namespace JALBETIA.Web.Catalogos
 {

@@ -1,4 +1,3 @@
-using JALBETIA.Web.CustomFunctions;
 using System;
 using static JALBETIA.Comunicacion.Cotizacion.Cotizacion;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Web.UI;
-using JALBETIA.Web.CustomFunctions;
 using static JALBETIA.Comunicacion.Cotizacion.Cotizacion;
 using JALBETIA.Comunicacion.WCF_Cotizacion;
 using System.Web;
@@ -13,7 +12,6 @@ using IMantenimiento = JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento;
 using JALBETIA.Comunicacion.WCF_Login;
 using Mantenimiento = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento;
 using JALBETIA.ModeloWeb.Request;
-using JALBETIA.Diccionario.ConstantesJson;
 
 namespace JALBETIA.Web.Cotizacion
 {

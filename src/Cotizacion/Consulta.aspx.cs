@@ -1,8 +1,5 @@
 using JALBETIA.Comunicacion.WCF_Cotizacion;
 using JALBETIA.Comunicacion.WCF_Login;
-using JALBETIA.Diccionario.ConstantesJson;
-using JALBETIA.Diccionario.General.Parameters;
-using JALBETIA.Web.CustomFunctions;
 using Newtonsoft.Json;
 using System;
 using System.Web.UI;

@@ -1,14 +1,11 @@
 using System;
 using System.Web;
 using System.Web.UI.WebControls;
-using JALBETIA.Web.CustomFunctions;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
 using JALBETIA.ModeloWeb.Request;
 using JALBETIA.Diccionario.General.Application;
-using JALBETIA.Diccionario.General.Parameters;
 using JALBETIA.Comunicacion.WCF_Cotizacion;
 using JALBETIA.Comunicacion.WCF_Login;
-using JALBETIA.Diccionario.ConstantesJson;
 using Newtonsoft.Json;
 using IMantenimiento = JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento;
 using System.Collections.Generic;

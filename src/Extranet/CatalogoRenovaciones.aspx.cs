@@ -1,5 +1,4 @@
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
-using JALBETIA.Web.CustomFunctions;
 using IMantenimiento = JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento;
 using Mantenimiento = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento;
 using System;

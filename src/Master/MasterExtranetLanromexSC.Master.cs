@@ -1,5 +1,4 @@
 using JALBETIA.Comunicacion.Administracion;
-using JALBETIA.ModeloWeb.Modelos;
 using log4net;
 using System;
 using System.Configuration;

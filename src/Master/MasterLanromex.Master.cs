@@ -14,6 +14,8 @@ using System.Web.UI.WebControls;
 
 namespace JALBETIA.Web.Master
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
+    using Login = JALBETIA.Comunicacion.Usuarios.Login;
 
     public partial class MasterLanromex : System.Web.UI.MasterPage
     {

@@ -7,6 +7,7 @@ using JALBETIA.Comun;
 
 namespace JALBETIA.Web.Servicios.Administracion
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public class UsuariosAdmin : IUsuariosAdmin
     {
         public oResListadoUsuariosAdmin ObtieneUsuariosAdmin(oReqUsuariosAdmin objRequest)

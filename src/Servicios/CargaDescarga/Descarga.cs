@@ -9,6 +9,7 @@ using System.Web;
 
 namespace JALBETIA.Web.Servicios.CargaDescarga
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public class Descarga : IDescarga
     {
         private static readonly ILog _log = LogManager.GetLogger(typeof(Descarga));
@@ -98,6 +99,17 @@ namespace JALBETIA.Web.Servicios.CargaDescarga
             return resultado;
         }
 
+
+        public oResBasico CargaIndividual(System.Data.DataTable table, int idCatalogo)
+        {
+            if (Usuarios.ValidaSesion())
+                return new oResBasico { ResponseCode = "S01" };
+            else
+            {
+                JALBETIA.Comunicacion.WCF_Descarga.IDescarga proxy = JALBETIA.Comunicacion.CargaDescarga.Descarga.GetClient();
+                return proxy.CargaIndividual(table, idCatalogo);
+            }
+        }
 
     }
 }

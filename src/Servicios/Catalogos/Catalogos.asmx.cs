@@ -37,7 +37,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
 
             // A new client is obtained on every call, and none of these endpoints closes it
             // afterwards.
-            ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+            var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
             oResListadoGenericoOfoResGeneralyOv15nO6 objResponse = ws.ListarCatalogos(objRequest);
             return objResponse;
         }
@@ -51,7 +51,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
             if (JALBETIA.Web.Servicios.General.Usuarios.ValidaSesion())
                 return new oResCatalogoObjeto() { ResponseCode = "S01" };
 
-            ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+            var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
             oResCatalogoObjeto objResponse = ws.ObtieneCatalogo(objRequest);
             return objResponse;
         }
@@ -70,7 +70,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
             JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsuario.IdUsuario;
             
-            ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+            var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
             oResBasico objResponse = ws.ActualizaCatalogo(objRequest);
             return objResponse;
         }
@@ -83,7 +83,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
 
             // Deletes are forwarded without setting IdUsuario, so the backend sees only what the
             // client sent.
-            ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+            var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
             oResBasico objResponse = ws.EliminaCatalogo(objRequest);
             return objResponse;
         }
@@ -96,7 +96,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
             if (JALBETIA.Web.Servicios.General.Usuarios.ValidaSesion())
                 return new oResListadoBasico() { ResponseCode = "S01" };
 
-            ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+            var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
             oResListadoBasico objResponse = ws.ListarCatalogosGenericos();
             return objResponse;
         }
@@ -124,7 +124,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarEmpresasPorUsuario(objRequest);
                 }
             }
@@ -159,7 +159,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarEmisoresPorEmpresa(objRequest);
                 }
             }
@@ -187,7 +187,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarProgramasPorEmisor(objRequest);
                 }
             }
@@ -215,7 +215,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarMarcasPorPrograma(objRequest);
                 }
             }
@@ -241,7 +241,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarDistribuidoresPorMarca(objRequest);
                 }
             }
@@ -268,7 +268,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarAseguradorasPorPrograma(objRequest);
                 }
             }
@@ -294,7 +294,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarPromociones(objRequest);
                 }
             }
@@ -320,7 +320,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarVehiculoEstado(objRequest);
                 }
             }
@@ -346,7 +346,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarMarca(objRequest);
                 }
             }
@@ -372,7 +372,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarSubmarca(objRequest);
                 }
             }
@@ -398,7 +398,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarModelo(objRequest);
                 }
             }
@@ -424,7 +424,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarAnio(objRequest);
                 }
             }
@@ -449,7 +449,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     response = new oResListadoBasico() { ResponseCode = "S01" };
                 else
                 {
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarTipoSeguro();
                 }
             }
@@ -476,7 +476,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarSubramo(objRequest);
                 }
             }
@@ -503,7 +503,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarUso(objRequest);
                 }
             }
@@ -530,7 +530,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarVehiculoConfiguracion(objRequest);
                 }
             }
@@ -562,7 +562,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                     if (objRequest == null) objRequest = new oReqUsuario();
                     objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.CatListarEmpresaEmisorPrograma(objRequest);
                 }
             }
@@ -592,7 +592,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                 else
                 {
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.ListarSubramo();
                 }
             }
@@ -620,7 +620,7 @@ namespace JALBETIA.Web.Servicios.Catalogos
                 else
                 {
 
-                    ICatalogos ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
+                    var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
                     response = ws.ListarUso(objRequest);
                 }
             }

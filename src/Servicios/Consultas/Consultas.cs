@@ -16,6 +16,7 @@ using Newtonsoft.Json;
 
 namespace JALBETIA.Web.Servicios.Consultas
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public class Consultas: IConsultas
     {
 

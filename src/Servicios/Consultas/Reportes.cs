@@ -11,6 +11,7 @@ using System.Web.UI.WebControls;
 
 namespace JALBETIA.Web.Servicios.Consultas
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public class Reportes : IReportes
     {
         private static readonly ILog _log = LogManager.GetLogger(typeof(Reportes));

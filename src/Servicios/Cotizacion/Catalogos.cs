@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.ServiceModel.Activation;
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using JALBETIA.Comunicacion.WCF_CatalogosCotiza;
 using JALBETIA.Comunicacion.Cotizacion;
 using log4net;
@@ -14,6 +14,7 @@ using ICatalogosCotiza = JALBETIA.Comunicacion.WCF_CatalogosCotiza.ICatalogos;
 using ClienteCatalogos = JALBETIA.Comunicacion.Cotizacion.Catalogos;
 namespace JALBETIA.Web.Servicios.Cotizacion
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     /// <summary>
     /// Allowed compatibility mode lets these WCF operations reach HttpContext.Current and its
     /// Session, which every method here relies on for the user's selections.

@@ -12,6 +12,7 @@ using System.Web;
 
 namespace JALBETIA.Web.Servicios.Cotizacion
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     /// <summary>
     /// Allows ASP.NET compatibility so the calls can read HttpContext.Current.Session.
     /// </summary>

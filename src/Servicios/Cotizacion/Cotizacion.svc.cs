@@ -1,6 +1,6 @@
 using JALBETIA.Comun;
 using JALBETIA.Comunicacion.WCF_Cotizacion;
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using JALBETIA.ModeloWeb.Request;
 using JALBETIA.ModeloWeb.Request.Usuarios;
 using JALBETIA.ModeloWeb.Sesion;
@@ -13,6 +13,8 @@ using System.Web;
 using System.ServiceModel.Activation;
 namespace JALBETIA.Web.Servicios.Cotizacion
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
+    using Master = JALBETIA.ModeloWeb.Request.Usuarios.Master;
     [AspNetCompatibilityRequirements(RequirementsMode = AspNetCompatibilityRequirementsMode.Allowed)]
     public class Cotizacion : ICotizacion
     {

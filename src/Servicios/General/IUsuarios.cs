@@ -9,6 +9,7 @@ using Master = JALBETIA.ModeloWeb.Request.Usuarios.Master;
 
 namespace JALBETIA.Web.Servicios.General
 {
+    using Master = JALBETIA.ModeloWeb.Request.Usuarios.Master;
     /// <summary>
     /// WCF contract for user session and start-page data, exposed as JSON POST operations named
     /// after each method.
@@ -27,6 +28,14 @@ namespace JALBETIA.Web.Servicios.General
         [OperationContract]
         [WebInvoke(ResponseFormat = WebMessageFormat.Json, RequestFormat = WebMessageFormat.Json)]
         oResBasico CerrarSesion(Master objRequest);
+
+        [OperationContract]
+        [WebInvoke(ResponseFormat = WebMessageFormat.Json, RequestFormat = WebMessageFormat.Json)]
+        oResListadoBasico ObtenerEmpresasInicio(Master objRequest);
+
+        [OperationContract]
+        [WebInvoke(ResponseFormat = WebMessageFormat.Json, RequestFormat = WebMessageFormat.Json)]
+        oResListadoBasico ObtenerEmisoresInicio(Master objRequest);
 
         [OperationContract]
         [WebInvoke(ResponseFormat = WebMessageFormat.Json, RequestFormat = WebMessageFormat.Json)]

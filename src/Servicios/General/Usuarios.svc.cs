@@ -10,6 +10,7 @@ using JALBETIA.Comunicacion.WCF_Login;
 
 namespace JALBETIA.Web.Servicios.General
 {
+    using Master = JALBETIA.ModeloWeb.Request.Usuarios.Master;
     [System.ServiceModel.Activation.AspNetCompatibilityRequirements(RequirementsMode = System.ServiceModel.Activation.AspNetCompatibilityRequirementsMode.Allowed)]
     public class Usuarios : IUsuarios
     {

@@ -1,13 +1,12 @@
-using Cliente.Encapsulamiento.General.Procesos;
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
 using JALBETIA.Web.Servicios.General;
-using JALBETIA.Web.UI.Mantenimientos.Uso;
 using Newtonsoft.Json.Linq;
 using System.Web;
 
 namespace JALBETIA.Web.Servicios.Mantenimiento
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public partial class Mantenimiento : IMantenimiento
     {
         /// <summary>

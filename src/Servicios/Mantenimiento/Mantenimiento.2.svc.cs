@@ -1,11 +1,12 @@
 using JALBETIA.Web.Servicios.General;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using JALBETIA.Comunicacion.Mantenimiento;
 using System.Web;
 
 namespace JALBETIA.Web.Servicios.Mantenimiento
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public partial class Mantenimiento : IMantenimiento
     {
         public oResListadoGenOfoResCatConfBeneficiarioyOv15nO6 ListarConfiguracionBeneficios()

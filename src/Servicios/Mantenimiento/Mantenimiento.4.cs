@@ -1,6 +1,3 @@
-using JALBETIA.Diccionario.Configuracion;
-using JALBETIA.Diccionario.Mantenimiento;
-using JALBETIA.Web.Seguridad.Usuarios;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Web;

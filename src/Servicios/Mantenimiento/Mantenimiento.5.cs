@@ -1,11 +1,11 @@
 using System.Web;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
 using JALBETIA.Web.Servicios.General;
-using JALBETIA.Comunicacion.WCF_Login;
-using JALBETIA.Comunicacion.VersionProducto;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 
 namespace JALBETIA.Web.Servicios.Mantenimiento
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public partial class Mantenimiento : IMantenimiento
     {
         /// <summary>

@@ -6,6 +6,7 @@ using System.Web;
 
 namespace JALBETIA.Web.Servicios.Mantenimiento
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public partial class Mantenimiento : IMantenimiento
     {
         /// <summary>

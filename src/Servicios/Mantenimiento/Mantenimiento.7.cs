@@ -3,7 +3,7 @@ using System.Data.SqlClient;
 using System.Web;
 using JALBETIA.Comunicacion;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using log4net;
 using JALBETIA.ModeloWeb;
 using JALBETIA.Web;

@@ -1,10 +1,11 @@
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
 using JALBETIA.Web.Servicios.General;
 using System.Web;
 
 namespace JALBETIA.Web.Servicios.Mantenimiento
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public partial class Mantenimiento : IMantenimiento
     {
         /// <summary>
@@ -29,7 +30,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 // Each call asks GetClient for a client and makes one backend call through it.
                 // Whatever that call returns, including its own response code, is passed back to
                 // the caller unchanged.
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoPaquetes ListadoPaquetes = client.ObtienePaquetes(objRequest);
 
@@ -52,7 +53,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoAseguradoras ListadoAseguradoras = client.ObtieneAseguradoras(objRequest);
 
@@ -78,7 +79,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBanco ListadoBancos = client.ObtieneBancos(objRequest);
 
@@ -103,7 +104,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoLineaNegocio ListadoAseguradoras = client.ListarLineaNegocio(objRequest);
 
@@ -128,7 +129,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoLineaNegocio ListadoLineaNegocio = client.ObtieneLineaNegocio(objRequest);
 
@@ -152,7 +153,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarCoberturas = client.ListarCoberturas();
 
@@ -177,7 +178,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoCoberturas ListadoPolizas = client.ObtieneCoberturas(objRequest);
 
@@ -202,7 +203,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 // The backend call takes no arguments, so the list returned does not depend on the
                 // value passed in Programa.
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarCoberturas = client.ListarDistribuidor();
 
@@ -227,7 +228,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoDistribuidor ListadoDistribuidor = client.ObtieneDistribuidor(objRequest);
 
@@ -258,7 +259,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 // replaced before the request goes to the backend.
                 objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoDistribuidor ListadoDistribuidor = client.ObtieneDistribuidorAdmin(objRequest);
 
@@ -286,7 +287,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 // ObtieneDistribuidorAdmin.
                 objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoDistribuidor ListadoDistribuidor = client.ObtieneDistribuidorLineaNegocio(objRequest);
 
@@ -313,7 +314,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 // the extranet distributor list is built for.
                 objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListarDistribuidorExtranet ListadoDistribuidor = client.ObtieneDistribuidoresExtranetLineaNegocio(objRequest);
 
@@ -338,7 +339,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoPrograma ListadoPrograma = client.ObtienePrograma(objRequest);
 
@@ -362,7 +363,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoPrograma ListadoPrograma = client.ObtieneProgramaAdmin();
 
@@ -386,7 +387,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoCodigosPost ListadoPrograma = client.ObtieneCodigosPost(objRequest);
 
@@ -410,7 +411,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoSubsidios ListadoPrograma = client.ObtieneSubsidios(objRequest);
 
@@ -439,7 +440,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 objRequest.IdUsuario = objUsuario.IdUsuario;
 
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoRangosPolizas ListadoAseguradoras = client.ObtieneRangos(objRequest);
 
@@ -460,7 +461,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarEstados = client.ListarEstados();
 
@@ -480,7 +481,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarZonas = client.ListarZonas();
 
@@ -501,7 +502,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarIVA = client.ListarIVA();
 
@@ -521,7 +522,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarAseguradoras = client.ListarAseguradoras();
 
@@ -541,7 +542,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarProgramas = client.ListarProgramas();
 
@@ -561,7 +562,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarSubramos = client.ListarSubramos();
 
@@ -581,7 +582,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResListadoBasico ListarCatalogos = client.ListarCatalogos();
 
@@ -602,7 +603,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResCatalogoAseguradora ListarCatalogos = client.ObtieneAseguradorasPorId(objRequest);
 
@@ -626,7 +627,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResCatalogoLineaNegocio ListarLineaNegocio = client.ObtieneLineaNegocioPorId(objRequest);
 
@@ -646,7 +647,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResCatalogoBancos ListarCatalogos = client.ObtieneBancosPorId(objRequest);
 
@@ -680,7 +681,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 if (!objRequest.UrlImagen.Contains(System.Configuration.ConfigurationManager.AppSettings["urlImagenAseguradoras"].ToString()))
                     objRequest.UrlImagen = "../" + System.Configuration.ConfigurationManager.AppSettings["urlImagenAseguradoras"].ToString() + objRequest.UrlImagen.Substring(objRequest.UrlImagen.IndexOf('/') > -1 ? objRequest.UrlImagen.LastIndexOf('/') : 0);
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico ActualizaCatalogos = client.ActualizaCatalogoAseguradoras(objRequest);
 
@@ -716,7 +717,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 objRequest.IdPrograma = objUsuario.ProgramaSeleccionado.Id;
                 objRequest.IdDistribuidor = objUsuario.DistribuidorSeleccionado.Id;
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico ActualizaCatalogos = client.ActualizaCatalogoLineaNegocio(objRequest);
 
@@ -743,7 +744,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 // bank record goes to the backend as the caller sent it.
                 objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico ActualizaCatalogos = client.ActualizaCatalogoBanco(objRequest);
 
@@ -767,7 +768,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 // No user id is put on delete requests. The backend gets the request exactly as
                 // the caller sent it.
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico EliminaCatalogos = client.EliminaCatalogoAseguradoras(objRequest);
 
@@ -788,7 +789,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             }
             else
             {
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico EliminaCatalogos = client.EliminaCatalogoBancos(objRequest);
 
@@ -810,7 +811,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico EliminaCatalogos = client.EliminaCatalogoLineasNeg(objRequest);
 
@@ -833,7 +834,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResCatalogoCoberturas ListarCoberturas = client.ObtieneCoberturasPorId(objRequest);
 
@@ -860,7 +861,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 // saved.
                 objRequest.IdUsuario = objUsuario.IdUsuario;
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico ActualizaCatalogos = client.ActualizaCatalogoCobertura(objRequest);
 
@@ -882,7 +883,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResBasico EliminaCatalogos = client.EliminaCatalogoCoberturas(objRequest);
 
@@ -907,7 +908,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             else
             {
 
-                IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+                var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
                 oResCatalogoDistribuidor ListarCoberturas = client.ObtieneCatalogoDistribuidorPorId(objRequest);
 

@@ -1,4 +1,4 @@
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
 using System;
 using System.Configuration;

@@ -1,10 +1,10 @@
-using JALBETIA.Comunicacion.WCF_Login;
+using oResLogin = JALBETIA.Comunicacion.WCF_Login.oResLogin;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
-using JALBETIA.Comunicacion.WCF_Principal;
 using JALBETIA.Web.Servicios.General;
 using System.Web;
 namespace JALBETIA.Web.Servicios.Mantenimiento
 {
+    using Usuarios = JALBETIA.Web.Servicios.General.Usuarios;
     public partial class Mantenimiento:IMantenimiento
     {
        /// <summary>

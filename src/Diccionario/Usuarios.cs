@@ -1,0 +1,11 @@
+namespace JALBETIA.Diccionario.General.Application.Usuarios
+{
+    /// <summary>
+    /// Tipo de archivo que recibe HdlArchivos.
+    /// </summary>
+    public enum EnumTipoCargaArchivo
+    {
+        Empresa,
+        Condiciones
+    }
+}
