@@ -1,0 +1,1 @@
+<%@ Application Inherits="JALBETIA.Web.Global" Language="C#" %>
