@@ -58,6 +58,10 @@ namespace JALBETIA.Comunicacion.WCF_CatalogoDatos
         oResCatalogoObjeto ObtieneCatalogo(oReqCatalogo objRequest);
     }
 
+    [KnownType(typeof(oResCatalogoObjeto))]
+    [KnownType(typeof(oResListadoBasico))]
+    [KnownType(typeof(oResListadoGenericoOfoResGeneralyOv15nO6))]
+    [KnownType(typeof(oResListadoTexto))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {

@@ -56,6 +56,12 @@ namespace JALBETIA.Comunicacion.WCF_CatalogosCotiza
         oResBasico ValidarEdad(oReqCargaCotizacion objRequest);
     }
 
+    [KnownType(typeof(oResListadoBasico))]
+    [KnownType(typeof(oResListadoBasicoBandera))]
+    [KnownType(typeof(oResObjAseguramiento))]
+    [KnownType(typeof(oResObjetoBasico))]
+    [KnownType(typeof(oResObjTipoPagoVehiculo))]
+    [KnownType(typeof(oResReferencia))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {

@@ -30,6 +30,12 @@ namespace JALBETIA.Comunicacion.WCF_Consultas
         oResBasico ReactivarPoliza(oReqConsultaPolizaNum objRequest);
     }
 
+    [KnownType(typeof(oResCaratula))]
+    [KnownType(typeof(oResListadoBasico))]
+    [KnownType(typeof(oResListadoConsultaPolizas))]
+    [KnownType(typeof(oResListadoGenericoOfoResDetalleConsultaPolizaslyaiProE))]
+    [KnownType(typeof(oResListadoGenericoOfoResPolizasCancelarlyaiProE))]
+    [KnownType(typeof(oResListadoGenericoOfoResPolizasEmitidaslyaiProE))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {

@@ -48,6 +48,15 @@ namespace JALBETIA.Comunicacion.WCF_Cotizacion
         oResBasico ValidarSoloContrato(oReqValidaContrato objRequest);
     }
 
+    [KnownType(typeof(oResCalculos))]
+    [KnownType(typeof(oResCaratula))]
+    [KnownType(typeof(oResCotizacion))]
+    [KnownType(typeof(oResListadoGenericoOfDatosTablasVidaRMuQBhwg))]
+    [KnownType(typeof(oResListadoGenericoOfoResDatosCotizacionesRMuQBhwg))]
+    [KnownType(typeof(oResListadoGenericoOfoResNombreCaratulasRMuQBhwg))]
+    [KnownType(typeof(oResPolizaDomiciliacion))]
+    [KnownType(typeof(oResResultados))]
+    [KnownType(typeof(oResVerDetalle))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {

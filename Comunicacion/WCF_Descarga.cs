@@ -34,6 +34,7 @@ namespace JALBETIA.Comunicacion.WCF_Descarga
         oResBasico VerificaTablaErrores(oReqValidacionDatos objRequest);
     }
 
+    [KnownType(typeof(oResCarga))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {
@@ -115,7 +116,7 @@ namespace JALBETIA.Comunicacion.WCF_Descarga
     public class oResCarga : oResBasico
     {
         [DataMember] public int idCarga { get; set; }
-        [DataMember] public List<string> responses { get; set; }
+        [DataMember] public List<string> responses { get; set; } = new List<string>();
     }
 
     [DataContract]

@@ -18,6 +18,9 @@ namespace JALBETIA.Comunicacion.WCF_Login
         oResLogin Validar(oReqLogin objRequest);
     }
 
+    [KnownType(typeof(oResListadoBasico))]
+    [KnownType(typeof(oResLogin))]
+    [KnownType(typeof(oResValidaPagina))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {
@@ -60,6 +63,11 @@ namespace JALBETIA.Comunicacion.WCF_Login
         [DataMember] public int IdUsuario { get; set; }
     }
 
+    [KnownType(typeof(oResCatalogoImg))]
+    [KnownType(typeof(oResEmpresas))]
+    [KnownType(typeof(oResMarcas))]
+    [KnownType(typeof(oResEmisores))]
+    [KnownType(typeof(oResProgramas))]
     [DataContract]
     public class oResCatalogo : IExtensibleDataObject
     {
@@ -68,6 +76,8 @@ namespace JALBETIA.Comunicacion.WCF_Login
         [DataMember] public string Nombre { get; set; }
     }
 
+    [KnownType(typeof(oResEmpresas))]
+    [KnownType(typeof(oResMarcas))]
     [DataContract]
     public class oResCatalogoImg : oResCatalogo
     {

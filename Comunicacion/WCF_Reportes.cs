@@ -40,6 +40,21 @@ namespace JALBETIA.Comunicacion.WCF_Reportes
         oResListadoGenericoOfoResUFactxQJ7GzhS UFact_ListarReporte(oReqUdis objRequest);
     }
 
+    [KnownType(typeof(oResCaratula))]
+    [KnownType(typeof(oResListadoBasico))]
+    [KnownType(typeof(oResListadoGenericoOfoResEjecutivoDetallesxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResEjecutivoResumenxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResEstadoCuentaxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResMultianualesxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResRenovacionesPagadasxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResRenovacionesPendientesPCxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResRenovacionesPendientesxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResSiniestrosxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResUAntxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResUDetxQJ7GzhS))]
+    [KnownType(typeof(oResListadoGenericoOfoResUFactxQJ7GzhS))]
+    [KnownType(typeof(oResRenovacionesConteo))]
+    [KnownType(typeof(oResRenovacionesPendientesP))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {

@@ -50,6 +50,15 @@ namespace JALBETIA.Comunicacion.WCF_UsuariosAdmin
         oResListadoUsuariosAdmin ObtieneUsuariosAdmin(oReqUsuariosAdmin objRequest);
     }
 
+    [KnownType(typeof(oResCatalogoPerfilesPorId))]
+    [KnownType(typeof(oResCatalogoUsuariosAdminPorID))]
+    [KnownType(typeof(oResListadoAsegAdmin))]
+    [KnownType(typeof(oResListadoBasico))]
+    [KnownType(typeof(oResListadoMenuAdmin))]
+    [KnownType(typeof(oResListadoPerfilAdmin))]
+    [KnownType(typeof(oResListadoPerfiles))]
+    [KnownType(typeof(oResListadoRepAdmin))]
+    [KnownType(typeof(oResListadoUsuariosAdmin))]
     [DataContract]
     public class oResBasico : IExtensibleDataObject
     {
