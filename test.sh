@@ -7,7 +7,7 @@ construir tests/Tests.csproj
 arrancar
 consola=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-mono "$consola" "$RAIZ/tests/bin/Tests.dll" -parallel none -noshadow -xml "$TRABAJO/resultados.xml"
+mono "$consola" "$RAIZ/tests/bin/Tests.dll" -parallel none -noshadow -xml "$TRABAJO/resultados.xml" "$@"
 python3 - "$TRABAJO/resultados.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')

@@ -51,6 +51,14 @@ namespace JALBETIA.Tests
             return _cliente.PostAsync(ruta, new FormUrlEncodedContent(datos)).Result;
         }
 
+        /// <summary>Inicia sesión como el administrador sembrado y elige la cadena de la empresa 1 hasta el distribuidor 10000.</summary>
+        public Sitio Entrar()
+        {
+            Assert.Equal(HttpStatusCode.Found, IniciarSesion("admin", "admin123").StatusCode);
+            Assert.Equal("00", (string)Servicio("General/Usuarios.svc/SeteaDistribuidor", new { IdEmpresa = 1, IdEmisor = 10, IdPrograma = 100, IdMarca = 1000, IdDistribuidor = 10000 })["ResponseCode"]);
+            return this;
+        }
+
         public HttpResponseMessage IniciarSesion(string usuario, string contrasenia) =>
             Enviar("Usuarios/Login.aspx", new Dictionary<string, string> { ["txtUsuario"] = usuario, ["txtContrasenia"] = contrasenia, ["btnIngresar"] = "Ingresar" });
     }
