@@ -37,6 +37,8 @@ namespace JALBETIA.Comunicacion.WCF_CatalogosCotiza
         [OperationContract]
         oResListadoBasico ListarTipoPagoDanios(oReqCargaCotizacion objRequest);
         [OperationContract]
+        oResListadoBasico ListarTipoPagoVida(oReqCargaCotizacion objRequest);
+        [OperationContract]
         oResListadoBasico ListarTipoPagoVehiculo(oReqCargaCotizacion objRequest);
         [OperationContract]
         oResListadoBasico ListarUso(oReqCargaCotizacion objRequest);

@@ -91,6 +91,7 @@ namespace JALBETIA.Comunicacion.WCF_Consultas
         [DataMember] public int MnIdEmpresa { get; set; }
         [DataMember] public int MnIdMarca { get; set; }
         [DataMember] public int MnIdPrograma { get; set; }
+        [DataMember] public string NumeroPoliza { get; set; }
     }
 
     [DataContract]

@@ -47,6 +47,8 @@ namespace JALBETIA.Comunicacion.WCF_Descarga
     public class DescargaoReqDescargaTabla : IExtensibleDataObject
     {
         public ExtensionDataObject ExtensionData { get; set; }
+        [DataMember] public int IdTabla { get; set; }
+        [DataMember] public List<int> LstTablas { get; set; }
     }
 
     [DataContract]
@@ -87,6 +89,7 @@ namespace JALBETIA.Comunicacion.WCF_Descarga
     public class oReqValidacionDatos : IExtensibleDataObject
     {
         public ExtensionDataObject ExtensionData { get; set; }
+        [DataMember] public int idCarga { get; set; }
     }
 
     [DataContract]

@@ -15,7 +15,7 @@ namespace JALBETIA.Comunicacion.WCF_Mantenimiento
         [OperationContract]
         oResBasico ActualizaBeneficiario(oResCatalogoBeneficiario objRequest);
         [OperationContract]
-        oResBasico ActualizaCatalogo(oReqContactoBitacora objRequest);
+        oResBasico ActualizaContacto(oReqContactoBitacora objRequest);
         [OperationContract]
         oResBasico ActualizaCatalogoAseguradoras(oReqCatalogoAseguradora objRequest);
         [OperationContract]
@@ -1260,6 +1260,7 @@ namespace JALBETIA.Comunicacion.WCF_Mantenimiento
     public class oReqCatalogoPlantillaPoliza : IExtensibleDataObject
     {
         public ExtensionDataObject ExtensionData { get; set; }
+        [DataMember] public int IdPlantillaPoliza { get; set; }
         [DataMember] public int IdUsuario { get; set; }
     }
 
@@ -1508,6 +1509,7 @@ namespace JALBETIA.Comunicacion.WCF_Mantenimiento
     public class oReqCondicionesGenerales : IExtensibleDataObject
     {
         public ExtensionDataObject ExtensionData { get; set; }
+        [DataMember] public int IdCondicionGeneral { get; set; }
         [DataMember] public int IdUsuario { get; set; }
         [DataMember] public string UrlImagen { get; set; }
     }
@@ -1564,6 +1566,7 @@ namespace JALBETIA.Comunicacion.WCF_Mantenimiento
     public class oReqEmpresa : IExtensibleDataObject
     {
         public ExtensionDataObject ExtensionData { get; set; }
+        [DataMember] public int IdEmpresa { get; set; }
         [DataMember] public int IdUsuario { get; set; }
         [DataMember] public string UrlImagen { get; set; }
         [DataMember] public string UrlImagenCargador { get; set; }

@@ -66,6 +66,8 @@ namespace JALBETIA.Comunicacion.WCF_Reportes
     public class oReqBitacoraGlobal : IExtensibleDataObject
     {
         public ExtensionDataObject ExtensionData { get; set; }
+        [DataMember] public string FechaFin { get; set; }
+        [DataMember] public string FechaInicio { get; set; }
     }
 
     [DataContract]

@@ -25,11 +25,7 @@ namespace JALBETIA.Web.Handler
                 string urlImg = ConfigurationManager.AppSettings["urlImagen"].ToString();
                 string urlParaActualizar = string.Empty;
                 string UrlCargadorParaActualizar = string.Empty;
-                if (!urlImg.EndsWith("\\"))
-                    urlImg += "\\";
-                urlImg += "ArchivosCarga";
-                if (!urlImg.EndsWith("\\"))
-                    urlImg += "\\";
+                urlImg = Path.Combine(urlImg, "ArchivosCarga");
 
                 if (!Directory.Exists(urlImg))
                 {

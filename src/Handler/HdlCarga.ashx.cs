@@ -55,7 +55,6 @@ namespace JALBETIA.Web.Handler
                             oResCargaArchivo objRespuestaCarga = objDescarga.ValidaCargaArchivo(base64, strFilename);
                             if (objRespuestaCarga.responsesCatalogo.Length == 0)
                             {
-                                objRespuesta.ResponseCode = "200";
                             }
                             else
                             {

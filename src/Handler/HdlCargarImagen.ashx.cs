@@ -57,7 +57,7 @@ namespace JALBETIA.Web.Handler
                                 p++;
                             }
                             file.SaveAs(sSavePath);
-                            objResPdf.Mensaje = sSavePath.Substring(sSavePath.LastIndexOf('\\') + 1);
+                            objResPdf.Mensaje = Path.GetFileName(sSavePath);
                             objResPdf.ReponseCode = "00";
                         }
                     }

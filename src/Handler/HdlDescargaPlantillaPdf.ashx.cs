@@ -49,7 +49,7 @@ namespace JALBETIA.Web.Handler
                     context.Response.AddHeader("Content-Disposition", string.Format("inline;filename=" + filename));
                     context.Response.TransmitFile(pathCompletoPlantilla);
                     context.Response.Flush();
-                    context.Response.End();
+                    context.ApplicationInstance.CompleteRequest();
                     objResPdf.ReponseCode = "00";
                 }
 
@@ -62,7 +62,8 @@ namespace JALBETIA.Web.Handler
             }
             finally
             {
-                context.Response.Write(JsonConvert.SerializeObject(objResPdf));
+                if (objResPdf.ReponseCode != "00")
+                    context.Response.Write(JsonConvert.SerializeObject(objResPdf));
             }
         }
 

@@ -46,6 +46,7 @@ namespace JALBETIA.Backend
             ["EjecutivoDetalle"] = "Poliza", ["EjecutivoResuman"] = "Poliza", ["EjecutivoResumen"] = "Poliza", ["EstadoCuenta"] = "Poliza",
             ["EstadoCuenta_ObtenerFechaCorte"] = "FechaCorte", ["PolizaPendienteCobertura"] = "Cobertura",
             ["DatosBitacoraAExportar"] = "Bitacora", ["DatoBitacoraAExportar"] = "Bitacora",
+            ["DistribuidoresExtranetPorId"] = "Distribuidor",
         };
 
         public static string Entidad(string operacion)
@@ -74,9 +75,10 @@ namespace JALBETIA.Backend
             }));
 
         // ---- Field-name rules ----
-        /// <summary>MnIdEmpresa and iIdEmpresa compare as IdEmpresa.</summary>
+        /// <summary>MnIdEmpresa and iIdEmpresa compare as IdEmpresa; the reports' Distribuidor/dist as IdDistribuidor.</summary>
         public static string Normal(string campo)
         {
+            if (Regex.IsMatch(campo, "^(Distribuidor|dist)$", RegexOptions.IgnoreCase)) return "iddistribuidor";
             var m = Regex.Match(campo, "^(Mn|i)(Id.*)$");
             return (m.Success ? m.Groups[2].Value : campo).ToLowerInvariant();
         }
@@ -109,12 +111,12 @@ namespace JALBETIA.Backend
             if (campos.Count == 0) return -1;
             return campos.Select(c => AEntero(c.Value)).FirstOrDefault(v => v != 0);
         }
-        /// <summary>Non-zero id fields (not stamps) and non-empty Numero* fields of a request (also inside oFiltros).</summary>
+        /// <summary>Non-zero id fields (not stamps, Distribuidor/dist too) and non-empty Numero* fields of a request (also inside oFiltros).</summary>
         public static List<XElement> Filtros(XElement r)
         {
             var campos = r.Elements().Concat(Campo(r, "oFiltros")?.Elements() ?? Enumerable.Empty<XElement>());
             return campos.Where(c => !c.HasElements && !EsArreglo(c) &&
-                ((EsId(c.Name.LocalName) && !EsSello(c.Name.LocalName) && AEntero(c.Value) != 0) ||
+                ((((EsId(c.Name.LocalName) && !EsSello(c.Name.LocalName)) || Normal(c.Name.LocalName) == "iddistribuidor") && AEntero(c.Value) != 0) ||
                  (c.Name.LocalName.StartsWith("Numero", StringComparison.OrdinalIgnoreCase) && c.Value.Trim() != ""))).ToList();
         }
         /// <summary>An item fits when no filter names a field that the item has with another value.</summary>

@@ -39,6 +39,11 @@ namespace JALBETIA.Backend
                         var perfil = usuario == null ? null : Buscar("Perfil", Entero(usuario, "IdPerfil"));
                         return Verdadero(Texto(perfil, "EditaCondiciones")) ? Respuesta("00") : Respuesta("01", "Sin permiso para editar las condiciones generales");
                     }
+                // A profile's menu (Paginas) and permissions are fields of the profile: page access and login read them there.
+                case "ActualizaMenuPerfil": case "ActualizaPermisosPerfil":
+                    if (Buscar("Perfil", Entero(r, "IdPerfil")) == null) return Respuesta("01", "No existe el perfil " + Entero(r, "IdPerfil"));
+                    Guardar("Perfil", r, false);
+                    return Respuesta("00", "Perfil actualizado");
 
                 // ---- Quotes and policies ----
                 case "Cotizar": return Cotizar(r, "Paquete", false);
@@ -143,6 +148,14 @@ namespace JALBETIA.Backend
                         return Archivo(Documentos.Csv(Campo(carga, "Errores").Elements()), "Errores_Carga" + Texto(carga, "Id") + ".csv");
                     }
                 case "ExportaTabla": case "ExportaTablasVarias": return ExportaTablas(r);
+                case "ExportaDatosBitacoraAExportar":
+                    {
+                        // FechaInicio/FechaFin (yyyy-MM-dd) bound the log by the date of each entry.
+                        var desde = Texto(r, "FechaInicio") ?? ""; var hasta = Texto(r, "FechaFin") ?? "";
+                        var filas = Listar("Bitacora", r).Where(b => (desde == "" || string.CompareOrdinal(Texto(b, "Fecha").Substring(0, 10), desde) >= 0)
+                            && (hasta == "" || string.CompareOrdinal(Texto(b, "Fecha").Substring(0, 10), hasta) <= 0)).ToList();
+                        return Archivo(Documentos.Csv(filas), "Bitacora.csv");
+                    }
                 case "CargaIndividual":
                     {
                         var tabla = args[0] as DataTable;
@@ -381,6 +394,14 @@ namespace JALBETIA.Backend
                 var nombre = Texto(f, "fileName") ?? "archivo";
                 var entidad = Entidad(System.IO.Path.GetFileNameWithoutExtension(nombre));
                 var (filas, malas) = Documentos.LeerCsv(Texto(f, "base64"));
+                // A row that names a record that does not exist (IdPrograma 999...) is not loaded but kept as an error.
+                foreach (var fila in filas.ToList())
+                    foreach (var c in fila.Elements().Where(c => EsId(c.Name.LocalName) && !EsSello(c.Name.LocalName) && !CamposPropios(fila, entidad).Contains(c) && AEntero(c.Value) > 0))
+                    {
+                        var otra = Entidad(System.Text.RegularExpressions.Regex.Replace(c.Name.LocalName, "^(Mn|i)?[Ii]d", ""));
+                        if (Elementos(otra).Count == 0 || Buscar(otra, AEntero(c.Value)) != null) continue;
+                        malas.Add($"{c.Name.LocalName} {c.Value} no existe en {otra}"); filas.Remove(fila); break;
+                    }
                 foreach (var fila in filas) Guardar(entidad, fila, true);
                 resumen.Add(new XElement("item", $"{nombre}: {filas.Count} filas cargadas en {entidad}"));
                 if (malas.Count > 0) resumen.Add(new XElement("item", $"{nombre}: {malas.Count} errores"));

@@ -304,7 +304,7 @@ namespace JALBETIA.Web.Servicios.Cotizacion
                 objRequest.IdEmpresa = objUsuario.EmpresaSeleccionada.Id;
                 objRequest.IdEmisor = objUsuario.EmisorSeleccionado.Id;
                 objRequest.IdPrograma = objUsuario.ProgramaSeleccionado.Id;
-                oResListadoBasico Respuesta = clienteCatalogos.ListarTipoPagoDanios(objRequest);
+                oResListadoBasico Respuesta = clienteCatalogos.ListarTipoPagoVida(objRequest);
                 return Respuesta;
             }
         }

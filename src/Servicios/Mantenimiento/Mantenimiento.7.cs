@@ -303,7 +303,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdDistribuidor = objUsuario.DistribuidorSeleccionado.Id;
-            oResBasico objResponse = client.ActualizaCatalogo(objRequest);
+            oResBasico objResponse = client.ActualizaContacto(objRequest);
             return objResponse;
         }
         #endregion
