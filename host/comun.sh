@@ -40,7 +40,7 @@ arrancar() {
 }
 
 detener() {
-    for pid in "${PIDS[@]}"; do kill -- -"$pid" 2>/dev/null || kill "$pid" 2>/dev/null; done
-    wait 2>/dev/null
+    for pid in "${PIDS[@]}"; do kill -- -"$pid" 2>/dev/null || kill "$pid" 2>/dev/null || true; done
+    wait 2>/dev/null || true
     PIDS=()
 }
