@@ -30,7 +30,7 @@ namespace JALBETIA.Tests
         {
             var sitio = new Sitio().Entrar();
             Assert.Equal(new[] { "Marcas", "Paquetes" }, sitio.Servicio(Des + "ObtieneTablas", new { })["LstCatalogo"].Select(t => (string)t["Nombre"]));
-            Assert.Equal(2, sitio.Servicio(Des + "ObtieneTablasDescargaVarios", new { })["LstCatalogo"].Count());
+            Assert.Equal(2, sitio.Servicio(Des + "ObtieneTablasDescargaVarios", null)["LstCatalogo"].Count());
             Assert.Equal("Marcas", (string)sitio.Servicio(Des + "ObtieneTablaPorId", new { IdTabla = 1 })["Nombre"]);
 
             var una = Descargar("HdlDescargaTabla.ashx", new { IdTabla = 1 }, out var r);

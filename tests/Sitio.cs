@@ -29,9 +29,10 @@ namespace JALBETIA.Tests
 
         public string Texto(HttpResponseMessage r) => r.Content.ReadAsStringAsync().Result;
 
+        /// <summary>POST JSON a una operación; sin cuerpo (null) como llaman los scripts a las operaciones sin parámetros.</summary>
         public JObject Servicio(string ruta, object cuerpo)
         {
-            var r = _cliente.PostAsync("Servicios/" + ruta, new StringContent(JsonConvert.SerializeObject(cuerpo), Encoding.UTF8, "application/json")).Result;
+            var r = _cliente.PostAsync("Servicios/" + ruta, new StringContent(cuerpo == null ? "" : JsonConvert.SerializeObject(cuerpo), Encoding.UTF8, "application/json")).Result;
             var texto = Texto(r);
             Assert.True(r.IsSuccessStatusCode, ruta + ": " + (int)r.StatusCode + " " + texto);
             return JObject.Parse(texto);

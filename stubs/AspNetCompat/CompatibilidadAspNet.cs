@@ -38,7 +38,17 @@ namespace AspNetCompat
 
         public bool IsReusable => false;
 
-        public void ProcessRequest(HttpContext context) => Interno.ProcessRequest(context);
+        public void ProcessRequest(HttpContext context)
+        {
+            // El WCF de Mono termina el proceso con un POST sin cuerpo (lo que envían los clientes
+            // a las operaciones sin parámetros): se le entrega un objeto JSON vacío.
+            if (context.Request.HttpMethod == "POST" && context.Request.ContentLength == 0)
+            {
+                var filtro = context.Request.Filter; // Mono exige leer el filtro antes de reemplazarlo.
+                context.Request.Filter = new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes("{}"));
+            }
+            Interno.ProcessRequest(context);
+        }
     }
 
     public class ContextoHttpElemento : BehaviorExtensionElement
