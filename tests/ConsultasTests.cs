@@ -16,7 +16,7 @@ namespace JALBETIA.Tests
     {
         const string Svc = "Consultas/IFConsultas.svc/";
 
-        static string[] Numeros(JToken lista) => lista.Select(x => (string)x["NumeroPoliza"]).ToArray();
+        internal static string[] Numeros(JToken lista) => lista.Select(x => (string)x["NumeroPoliza"]).ToArray();
 
         internal static byte[] Bytes(HttpResponseMessage r) => r.Content.ReadAsByteArrayAsync().Result;
 

@@ -14,7 +14,7 @@ namespace JALBETIA.Tests
         const string Rep = "Consultas/IFReportes.svc/";
         const string Mant = "Mantenimiento/Mantenimiento.svc/";
 
-        static string[] Numeros(JToken lista) => lista.Select(x => (string)x["NumeroPoliza"]).ToArray();
+        static string[] Numeros(JToken lista) => ConsultasTests.Numeros(lista);
 
         /// <summary>El reporte trae las pólizas del distribuidor de la sesión (10000) y no las del 20000 que pide el navegador.</summary>
         static void SoloDelDistribuidorDeLaSesion(JObject respuesta)
