@@ -1,6 +1,5 @@
 // Fábricas de clientes de los servicios WCF del servidor: cada GetClient() abre un canal del
 // contrato con BasicHttpBinding hacia la dirección que web.config da en appSettings.
-using System.Collections.Concurrent;
 using System.Configuration;
 using System.ServiceModel;
 
@@ -11,22 +10,18 @@ namespace JALBETIA.Comunicacion
 
     internal static class Canal
     {
-        static readonly ConcurrentDictionary<string, object> _fabricas = new ConcurrentDictionary<string, object>();
-
+        // Una fábrica por llamada: los clientes no se cierran, y una fábrica guardada conservaría cada
+        // canal que abrió; así el canal y su fábrica se liberan cuando el llamador suelta el cliente.
         internal static T Crear<T>(string llave)
         {
-            var fabrica = (ChannelFactory<T>)_fabricas.GetOrAdd(llave, k =>
+            var binding = new BasicHttpBinding
             {
-                var binding = new BasicHttpBinding
-                {
-                    MaxReceivedMessageSize = int.MaxValue,
-                    MaxBufferSize = int.MaxValue
-                };
-                binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-                binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
-                return new ChannelFactory<T>(binding, new EndpointAddress(ConfigurationManager.AppSettings[k]));
-            });
-            return fabrica.CreateChannel();
+                MaxReceivedMessageSize = int.MaxValue,
+                MaxBufferSize = int.MaxValue
+            };
+            binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
+            binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
+            return new ChannelFactory<T>(binding, new EndpointAddress(ConfigurationManager.AppSettings[llave])).CreateChannel();
         }
     }
 }
