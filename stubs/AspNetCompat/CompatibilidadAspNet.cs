@@ -1,7 +1,8 @@
 // Reemplazo del modo de compatibilidad ASP.NET (aspNetCompatibilityEnabled) que el WCF de Mono
 // no implementa: sin él, una operación no ve HttpContext.Current ni la sesión de las páginas.
 // (1) FabricaSvc atiende *.svc con la fábrica interna de Mono y pide el estado de sesión;
-// (2) ContextoHttp pone en cada operación el HttpContext de la petición mientras se ejecuta.
+// (2) ContextoHttp pone en cada operación el HttpContext de la petición mientras se ejecuta, y
+// responde 400 a una petición que no se pudo leer.
 using System;
 using System.Reflection;
 using System.ServiceModel;
@@ -58,7 +59,7 @@ namespace AspNetCompat
         protected override object CreateBehavior() => new ContextoHttp();
     }
 
-    public class ContextoHttp : IEndpointBehavior, ICallContextInitializer
+    public class ContextoHttp : IEndpointBehavior, ICallContextInitializer, IErrorHandler
     {
         public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
 
@@ -68,9 +69,23 @@ namespace AspNetCompat
         {
             foreach (var operacion in endpointDispatcher.DispatchRuntime.Operations)
                 operacion.CallContextInitializers.Add(this);
+            endpointDispatcher.ChannelDispatcher.ErrorHandlers.Add(this);
         }
 
         public void Validate(ServiceEndpoint endpoint) { }
+
+        public bool HandleError(Exception error) => false;
+
+        public void ProvideFault(Exception error, MessageVersion version, ref Message fault)
+        {
+            // Sin contexto de operación el error es de la petición misma (un cuerpo JSON de otro tipo):
+            // el WCF de Mono termina el proceso al escribir su falla SOAP, así que se responde 400 sin ella,
+            // como .NET. Las excepciones de una operación conservan su falla (HTTP 500).
+            if (OperationContext.Current != null)
+                return;
+            fault = Message.CreateMessage(version, null);
+            fault.Properties[HttpResponseMessageProperty.Name] = new HttpResponseMessageProperty { StatusCode = System.Net.HttpStatusCode.BadRequest, SuppressEntityBody = true };
+        }
 
         public object BeforeInvoke(InstanceContext instanceContext, IClientChannel channel, Message message)
         {
