@@ -80,9 +80,14 @@ namespace JALBETIA.Tests
 
             var distinta = sitio.Enviar("Usuarios/Login.aspx", new Dictionary<string, string>
                 { ["txtNuevaContrasenia"] = "nueva456", ["txtConfirmaContrasenia"] = "otra456", ["btnCambiarContrasenia"] = "Cambiar contraseña" }, html);
-            Assert.Contains("La confirmación no coincide", Html(sitio, distinta));
+            html = Html(sitio, distinta);
+            Assert.Contains("La confirmación no coincide", html);
+            // Tras el error el bloque de cambio sigue a la vista: se reintenta en la misma página.
+            Assert.Contains("name=\"txtConfirmaContrasenia\"", html);
+            Assert.Contains("name=\"btnCambiarContrasenia\"", html);
+            Assert.DoesNotContain("name=\"btnIngresar\"", html);
 
-            html = sitio.Texto(sitio.IniciarSesion("nuevo", "nuevo123"));
+            html = sitio.Texto(distinta);
             var cambio = sitio.Enviar("Usuarios/Login.aspx", new Dictionary<string, string>
                 { ["txtNuevaContrasenia"] = "nueva456", ["txtConfirmaContrasenia"] = "nueva456", ["btnCambiarContrasenia"] = "Cambiar contraseña" }, html);
             Assert.True(Redirige(cambio, "Usuarios/Principal.aspx"));

@@ -11,10 +11,10 @@ namespace JALBETIA.Web.Usuarios
     {
         protected void Page_Load(object sender, System.EventArgs e)
         {
-            MuestraCambioContrasenia(false);
-
             if (!IsPostBack)
             {
+                MuestraCambioContrasenia(false);
+
                 oResLogin objUsuario = (oResLogin)Session["objUsuario"];
                 if (objUsuario != null)
                 {
