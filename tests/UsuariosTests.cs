@@ -78,6 +78,12 @@ namespace JALBETIA.Tests
             Assert.Contains("name=\"btnCambiarContrasenia\"", html);
             Assert.DoesNotContain("name=\"btnIngresar\"", html);
 
+            var vacia = sitio.Enviar("Usuarios/Login.aspx", new Dictionary<string, string>
+                { ["txtNuevaContrasenia"] = "", ["txtConfirmaContrasenia"] = "nueva456", ["btnCambiarContrasenia"] = "Cambiar contraseña" }, html);
+            Assert.Contains("Es necesario ingresar la contraseña nueva para continuar.", Html(sitio, vacia));
+            html = sitio.Texto(vacia);
+            Assert.Contains("name=\"btnCambiarContrasenia\"", html);
+
             var distinta = sitio.Enviar("Usuarios/Login.aspx", new Dictionary<string, string>
                 { ["txtNuevaContrasenia"] = "nueva456", ["txtConfirmaContrasenia"] = "otra456", ["btnCambiarContrasenia"] = "Cambiar contraseña" }, html);
             html = Html(sitio, distinta);

@@ -90,11 +90,13 @@ namespace JALBETIA.Web.Usuarios
         {
             if (txtNuevaContrasenia.Text == string.Empty)
             {
+                divMensaje.Visible = true;
                 pMensaje.InnerText = "Es necesario ingresar la contraseña nueva para continuar.";
                 SetFocus(txtNuevaContrasenia);
             }
             else if (txtConfirmaContrasenia.Text == string.Empty)
             {
+                divMensaje.Visible = true;
                 pMensaje.InnerText = "Es necesario ingresar la confirmación de contraseña para continuar.";
                 SetFocus(txtConfirmaContrasenia);
             }
