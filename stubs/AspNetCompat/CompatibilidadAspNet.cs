@@ -80,8 +80,9 @@ namespace AspNetCompat
         {
             // Sin contexto de operación el error es de la petición misma (un cuerpo JSON de otro tipo):
             // el WCF de Mono termina el proceso al escribir su falla SOAP, así que se responde 400 sin ella,
-            // como .NET. Las excepciones de una operación conservan su falla (HTTP 500).
-            if (OperationContext.Current != null)
+            // como .NET. Las excepciones de una operación conservan su falla (HTTP 500), y una operación
+            // que el contrato no tiene, el 404 del host.
+            if (OperationContext.Current != null || error is EndpointNotFoundException)
                 return;
             fault = Message.CreateMessage(version, null);
             fault.Properties[HttpResponseMessageProperty.Name] = new HttpResponseMessageProperty { StatusCode = System.Net.HttpStatusCode.BadRequest, SuppressEntityBody = true };
