@@ -105,7 +105,7 @@ namespace JALBETIA.Tests
         public void FiltrosEnCascadaUsanLaEmpresaDeLaSesion()
         {
             var sitio = new Sitio().Entrar();
-            Assert.Equal("00", (string)sitio.Servicio("General/Usuarios.svc/SeteaDistribuidor", new { IdEmpresa = 2, IdEmisor = 20, IdPrograma = 200, IdMarca = 2000, IdDistribuidor = 20000 })["ResponseCode"]);
+            CotizacionTests.Contexto(sitio, 2, 20, 200, 2000, 20000);
             // Cada lista trae lo elegido en el paso anterior (sí) y no lo de la otra rama (no).
             void Lista(string op, object filtro, string campo, string si, string no)
             {

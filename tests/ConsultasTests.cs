@@ -23,14 +23,7 @@ namespace JALBETIA.Tests
         internal static string Json64(object o) => Uri.EscapeDataString(Convert.ToBase64String(Encoding.ASCII.GetBytes(JsonConvert.SerializeObject(o))));
 
         /// <summary>Cotiza y emite una póliza nueva en la cadena de la sesión; devuelve su número.</summary>
-        static string EmitirPoliza(Sitio sitio)
-        {
-            var cot = sitio.Servicio("Cotizacion/Cotizacion.svc/Cotizar", new { SumaAsegurada = 150000 });
-            Assert.Equal("00", (string)cot["ResponseCode"]);
-            var emision = sitio.Servicio("Cotizacion/Cotizacion.svc/EmitePoliza", new { IdCotizacionGenera = (long)cot["IdCotizacion"], IdCotizacionDatos = (int)cot["Elementos"][0]["IdCotizacionDatos"] });
-            Assert.Equal("00", (string)emision["ResponseCode"]);
-            return (string)emision["NumeroPoliza"];
-        }
+        static string EmitirPoliza(Sitio sitio) => (string)CotizacionTests.Emitir(sitio).poliza["NumeroPoliza"];
 
         [Fact]
         public void PolizasEmitidasSeListanConElContextoDeLaSesionYSeExportan()

@@ -24,7 +24,7 @@ namespace JALBETIA.Tests
             return res;
         }
 
-        static void Contexto(Sitio sitio, int empresa, int emisor, int programa, int marca, int distribuidor) =>
+        internal static void Contexto(Sitio sitio, int empresa, int emisor, int programa, int marca, int distribuidor) =>
             Assert.Equal("00", (string)sitio.Servicio("General/Usuarios.svc/SeteaDistribuidor",
                 new { IdEmpresa = empresa, IdEmisor = emisor, IdPrograma = programa, IdMarca = marca, IdDistribuidor = distribuidor })["ResponseCode"]);
 
@@ -40,7 +40,7 @@ namespace JALBETIA.Tests
         }
 
         /// <summary>Cotiza un auto en la sesión y emite la póliza del primer resultado.</summary>
-        static (JObject cot, JObject poliza) Emitir(Sitio sitio)
+        internal static (JObject cot, JObject poliza) Emitir(Sitio sitio)
         {
             var cot = Cotizar(sitio);
             var poliza = sitio.Servicio(Cot + "EmitePoliza", new { IdCotizacionGenera = (long)cot["IdCotizacion"], IdCotizacionDatos = (int)cot["Elementos"][0]["IdCotizacionDatos"] });
