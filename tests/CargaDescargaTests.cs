@@ -22,6 +22,14 @@ namespace JALBETIA.Tests
             return Encoding.UTF8.GetString(ConsultasTests.Bytes(r));
         }
 
+        /// <summary>Usuario que la bitácora del servidor registra en cada llamada a la operación.</summary>
+        internal static string[] UsuariosDeLaBitacora(string operacion)
+        {
+            var bitacora = Descargar("HdlObtieneBitacoraGlobal.ashx", new { }, out _).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            var columna = bitacora[0].Split(',').ToList().IndexOf("IdUsuario");
+            return bitacora.Where(l => l.StartsWith(operacion + ",")).Select(l => l.Split(',')[columna]).ToArray();
+        }
+
         static JObject Cargar(Sitio sitio, params (string nombre, string csv)[] archivos) =>
             JObject.Parse(ConsultasTests.Subir(sitio, "Handler/HdlCarga.ashx", null, archivos.Select(a => (a.nombre, Encoding.UTF8.GetBytes(a.csv))).ToArray()));
 
@@ -95,10 +103,9 @@ namespace JALBETIA.Tests
             Assert.Equal("01", (string)sitio.Servicio(Des + "EliminaDatosConfiguracion", new { IdPrograma = 100 })["ResponseCode"]);
 
             // La bitácora del servidor registra la eliminación con el usuario de la sesión.
-            var bitacora = Descargar("HdlObtieneBitacoraGlobal.ashx", new { }, out _).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-            var campos = bitacora[0].Split(',').ToList();
-            Assert.All(bitacora.Where(l => l.StartsWith("EliminaDatosConfiguracion,")), l => Assert.Equal("1", l.Split(',')[campos.IndexOf("IdUsuario")]));
-            Assert.Contains(bitacora, l => l.StartsWith("EliminaDatosConfiguracion,"));
+            var usuarios = UsuariosDeLaBitacora("EliminaDatosConfiguracion");
+            Assert.NotEmpty(usuarios);
+            Assert.All(usuarios, u => Assert.Equal("1", u));
         }
 
         [Fact]

@@ -106,7 +106,9 @@ namespace JALBETIA.Tests
             Assert.Equal("Colores de prueba", (string)catalogo["Nombre"]);
             Assert.Equal(IdAdmin, (int)catalogo["IdUsuario"]);
             Assert.Contains(id, Ids(sitio.Servicio(C + "ListarCatalogos", new { })["Elementos"]));
-            Assert.Equal("00", Codigo(sitio.Servicio(C + "EliminaCatalogo", new { Id = id })));
+            // La eliminación va al servidor con el usuario de la sesión, no con el que manda el cliente.
+            Assert.Equal("00", Codigo(sitio.Servicio(C + "EliminaCatalogo", new { Id = id, IdUsuario = 999 })));
+            Assert.All(CargaDescargaTests.UsuariosDeLaBitacora("EliminaCatalogo"), u => Assert.Equal(IdAdmin.ToString(), u));
             Assert.DoesNotContain(id, Ids(sitio.Servicio(C + "ListarCatalogosGenericos", new { })["LstCatalogo"]));
 
             // Las listas en cascada filtran por lo que manda la pantalla.

@@ -59,8 +59,8 @@ namespace JALBETIA.Web.Servicios.Catalogos
         [WebMethod]
         public oResBasico ActualizaCatalogo(oReqCatalogo objRequest)
         {
-            // Only updates stamp the session user on the request. Reads and deletes in this first
-            // group forward the request exactly as received.
+            // Updates and deletes stamp the session user on the request. Reads in this first group
+            // forward the request exactly as received.
             if (JALBETIA.Web.Servicios.General.Usuarios.ValidaSesion())
                 return new oResBasico() { ResponseCode = "S01" };
 
@@ -81,8 +81,10 @@ namespace JALBETIA.Web.Servicios.Catalogos
             if (JALBETIA.Web.Servicios.General.Usuarios.ValidaSesion())
                 return new oResBasico() { ResponseCode = "S01" };
 
-            // Deletes are forwarded without setting IdUsuario, so the backend sees only what the
-            // client sent.
+            // As in updates, the user id comes from the session, not from the caller.
+            JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
+
             var ws = JALBETIA.Comunicacion.Catalogos.Catalogos.GetClient();
             oResBasico objResponse = ws.EliminaCatalogo(objRequest);
             return objResponse;

@@ -168,9 +168,12 @@ namespace JALBETIA.Web.Servicios.Cotizacion
                 JALBETIA.Comunicacion.WCF_Cotizacion.ICotizacion cliente = JALBETIA.Comunicacion.Cotizacion.Cotizacion.GetClient();
                 obj = cliente.CotizaAEmision(objRequest);
 
-                var lstSesiones = new List<oSesionCotizacion>();
-                lstSesiones.Add(new oSesionCotizacion { IdCotizacion = objRequest.IdCotizacionGenera });
-                HttpContext.Current.Session["objCotizacion"] = lstSesiones;
+                if (obj.ResponseCode == "00")
+                {
+                    var lstSesiones = new List<oSesionCotizacion>();
+                    lstSesiones.Add(new oSesionCotizacion { IdCotizacion = objRequest.IdCotizacionGenera });
+                    HttpContext.Current.Session["objCotizacion"] = lstSesiones;
+                }
 
 
             }

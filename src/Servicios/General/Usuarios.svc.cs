@@ -31,10 +31,9 @@ namespace JALBETIA.Web.Servicios.General
                 return new oResMaster { ResponseCode = "S01" };
 
             var objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            // This needs a company to be selected already; when none is selected, or the selected
-            // company is not in the user's company list, reading the colours below fails. Only the
-            // chosen company's colours and loader image are sent to the page.
-            var empresaseleccionada = objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
+            // Only the chosen company's colours and loader image are sent to the page; when none is
+            // selected, or the selected company is not in the user's company list, they go empty.
+            var empresaseleccionada = objUsuario.LstEmpresas.Where(x => objUsuario.EmpresaSeleccionada != null && x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault() ?? new oResEmpresas();
             var objRespuesta = new oResMaster
             {
                 IdEmpleado = objUsuario.IdEmpleado,
