@@ -116,11 +116,20 @@ namespace JALBETIA.Tests
         {
             var sitio = new Sitio();
             Assert.True(Redirige(sitio.IniciarSesion("admin", "admin123"), "Usuarios/Principal.aspx"));
-            // La lista de empresas de la maestra sólo ofrece la ya elegida (JOBS M2): la empresa 2 se elige por el servicio.
-            Assert.Equal(new[] { 20, 21 }, Ids(sitio.Servicio(U + "ObtenerEmisoresInicio", new { IdEmpresa = 2 })["LstCatalogo"]));
-
+            // La lista de empresas ofrece todas las del usuario; sin empresa elegida las maestras y sus datos siguen cargando.
             var html = sitio.Texto(sitio.Get("Usuarios/Principal.aspx"));
-            Assert.Equal(new[] { "2" }, Listas(html)["ctl00$selMasterEmpresa"].opciones);
+            var empresas = Listas(html)["ctl00$selMasterEmpresa"];
+            Assert.Equal(new[] { "0", "1", "2" }, empresas.opciones);
+            Assert.Equal("1", empresas.elegida);
+            Assert.True(Redirige(Publicar(sitio, "Usuarios/Principal.aspx", html, new Dictionary<string, string> { ["ctl00$selMasterEmpresa"] = "0", ["__EVENTTARGET"] = "ctl00$selMasterEmpresa" }), "Usuarios/Principal.aspx"));
+            foreach (var pagina in new[] { "Usuarios/Principal.aspx", "Extranet/Reportes.aspx", "Extranet/ReportesIncentivos.aspx" })
+                Assert.Equal("0", Listas(sitio.Texto(sitio.Get(pagina)))["ctl00$selMasterEmpresa"].elegida);
+            Assert.Equal("00", (string)sitio.Servicio(U + "ObtenerDatosMaster", new { })["ResponseCode"]);
+
+            html = sitio.Texto(sitio.Get("Usuarios/Principal.aspx"));
+            Assert.True(Redirige(Publicar(sitio, "Usuarios/Principal.aspx", html, new Dictionary<string, string> { ["ctl00$selMasterEmpresa"] = "2", ["__EVENTTARGET"] = "ctl00$selMasterEmpresa" }), "Usuarios/Principal.aspx"));
+            html = sitio.Texto(sitio.Get("Usuarios/Principal.aspx"));
+            Assert.Equal("2", Listas(html)["ctl00$selMasterEmpresa"].elegida);
             Assert.Equal(new[] { "0", "20", "21" }, Listas(html)["ctl00$selMasterEmisor"].opciones);
             Assert.DoesNotContain("ctl00_ulMenu", html);
 

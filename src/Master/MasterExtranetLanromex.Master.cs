@@ -49,7 +49,7 @@ namespace JALBETIA.Web.Master
             {
                 hdnUrl.Value = System.Configuration.ConfigurationManager.AppSettings["urlSite"].ToString();
 
-                oResEmpresas LoaderEmpresa = objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
+                oResEmpresas LoaderEmpresa = objUsuario.LstEmpresas.Where(x => objUsuario.EmpresaSeleccionada != null && x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
                 imgLoader.Src = LoaderEmpresa != null ? LoaderEmpresa.UrlImagenCargador : ResolveUrl("~/img/Loading.gif");
 
                 // Auto-selection goes from company to issuer, programme, brand and dealer. Each
@@ -117,7 +117,6 @@ namespace JALBETIA.Web.Master
                 // chosen.
                 LlenarDropDownList(selMasterEmpresa, " - Seleccione la Empresa - ",
                     objUsuario.LstEmpresas
-                    .Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id)
                     .Select(x => new oResCatalogo { Id = x.Id, Nombre = x.Nombre }).ToList()
                     , objUsuario.EmpresaSeleccionada != null ? objUsuario.EmpresaSeleccionada.Id : 0);
 

@@ -16,7 +16,7 @@ namespace JALBETIA.Web.Master
         /// </summary>
         /// <value> Instanciamos el log para la clase</value>
         /// <returns> Implementación de Logging</returns>
-        private static readonly ILog _log = LogManager.GetLogger(typeof(MasterExtranet));
+        private static readonly ILog _log = LogManager.GetLogger(typeof(MasterExtranetLanromexSC));
 
        
         /// <summary>

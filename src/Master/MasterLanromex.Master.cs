@@ -41,9 +41,8 @@ namespace JALBETIA.Web.Master
                 {
                     // Principal.aspx is exempt from the access check, and failed checks redirect
                     // to it, so skipping it here keeps a denied page from redirecting in a loop.
-                    // The test is a substring match of the local path within the full Principal
-                    // URL.
-                    if (!(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx").Contains(Request.Url.LocalPath))
+                    // The test compares the local path with the path of the Principal URL.
+                    if (!string.Equals(new Uri(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx").LocalPath, Request.Url.LocalPath, StringComparison.OrdinalIgnoreCase))
                     {
 
                         ILogin loginWcf = Login.GetClient();
@@ -68,9 +67,9 @@ namespace JALBETIA.Web.Master
                         }
                     }
 
-                    // The selected company is looked up in the user's own list, so a stored
-                    // selection that is not in that list falls back to the default loader image.
-                    oResEmpresas objEmpresaSeleccionada = objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
+                    // The selected company is looked up in the user's own list, so no selection, or a
+                    // stored selection that is not in that list, falls back to the default loader image.
+                    oResEmpresas objEmpresaSeleccionada = objUsuario.LstEmpresas.Where(x => objUsuario.EmpresaSeleccionada != null && x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
 
                     imgLoader.Src = objEmpresaSeleccionada != null ? objEmpresaSeleccionada.UrlImagenCargador : ResolveUrl("~/img/Loading.gif");
 
@@ -97,11 +96,10 @@ namespace JALBETIA.Web.Master
                     if (objUsuario.MarcaSeleccionada != null && objUsuario.MarcaSeleccionada.Id > 0 && objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault().LstEmisores.Where(x => x.Id == objUsuario.EmisorSeleccionado.Id).FirstOrDefault().LstProgramas.Where(x => x.Id == objUsuario.ProgramaSeleccionado.Id).FirstOrDefault().LstMarcas.Where(x => x.Id == objUsuario.MarcaSeleccionada.Id).FirstOrDefault().LstDistribuidores.Length == 1)
                         objUsuario.DistribuidorSeleccionado = objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault().LstEmisores.Where(x => x.Id == objUsuario.EmisorSeleccionado.Id).FirstOrDefault().LstProgramas.Where(x => x.Id == objUsuario.ProgramaSeleccionado.Id).FirstOrDefault().LstMarcas.Where(x => x.Id == objUsuario.MarcaSeleccionada.Id).FirstOrDefault().LstDistribuidores.Select(x => new oResCatalogo { Id = x.Id, Nombre = x.Nombre }).FirstOrDefault();
 
-                    // The company list is filtered to the selected company only. With a single
-                    // match, LlenarDropDownList adds no placeholder, so the list shows just that
-                    // company.
+                    // The company list holds every company of the user, with the selected one
+                    // chosen. With a single company LlenarDropDownList adds no placeholder.
                     LlenarDropDownList(selMasterEmpresa, " - Seleccione la Empresa - ",
-                                                            objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).Select(x => new oResCatalogo { Id = x.Id, Nombre = x.Nombre }).ToList(),
+                                                            objUsuario.LstEmpresas.Select(x => new oResCatalogo { Id = x.Id, Nombre = x.Nombre }).ToList(),
                                                             objUsuario.EmpresaSeleccionada != null ? objUsuario.EmpresaSeleccionada.Id : 0);
 
 

@@ -25,7 +25,7 @@ namespace JALBETIA.Web.Master
                 //Valida Página Activa
                 if (objUsuario == null)
                     Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
-                else if (!(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx").Contains(Request.Url.LocalPath))
+                else if (!string.Equals(new Uri(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx").LocalPath, Request.Url.LocalPath, StringComparison.OrdinalIgnoreCase))
                 {
                     JALBETIA.Comunicacion.WCF_Login.ILogin serviceUsuario = JALBETIA.Comunicacion.Usuarios.Login.GetClient();
                     JALBETIA.Comunicacion.WCF_Login.oResValidaPagina objValPagina;
@@ -52,8 +52,8 @@ namespace JALBETIA.Web.Master
 
                 // This runs before the single-company auto-selection below, so the loader image
                 // comes from the company already held in the session. It falls back to the default
-                // gif when no company matches.
-                JALBETIA.Comunicacion.WCF_Login.oResEmpresas objEmpresa = objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
+                // gif when no company is selected or none matches.
+                JALBETIA.Comunicacion.WCF_Login.oResEmpresas objEmpresa = objUsuario.LstEmpresas.Where(x => objUsuario.EmpresaSeleccionada != null && x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
                 imgLoader.Src = objEmpresa != null ? objEmpresa.UrlImagenCargador : this.ResolveUrl("~/img/Loading.gif");
                 // With exactly one company it becomes the selection, even if another id was stored
                 // before.
@@ -76,10 +76,9 @@ namespace JALBETIA.Web.Master
                 if (objUsuario.MarcaSeleccionada != null && objUsuario.MarcaSeleccionada.Id > 0 && objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault().LstEmisores.Where(x => x.Id == objUsuario.EmisorSeleccionado.Id).FirstOrDefault().LstProgramas.Where(x => x.Id == objUsuario.ProgramaSeleccionado.Id).FirstOrDefault().LstMarcas.Where(x => x.Id == objUsuario.MarcaSeleccionada.Id).FirstOrDefault().LstDistribuidores.Length == 1)
                     objUsuario.DistribuidorSeleccionado = objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault().LstEmisores.Where(x => x.Id == objUsuario.EmisorSeleccionado.Id).FirstOrDefault().LstProgramas.Where(x => x.Id == objUsuario.ProgramaSeleccionado.Id).FirstOrDefault().LstMarcas.Where(x => x.Id == objUsuario.MarcaSeleccionada.Id).FirstOrDefault().LstDistribuidores.Select(x => new JALBETIA.Comunicacion.WCF_Login.oResCatalogo { Id = x.Id, Nombre = x.Nombre }).FirstOrDefault();
 
-                // The company list is built only from the entry whose id equals the selected
-                // company. At most that one company is offered, and with one entry no placeholder
-                // is added.
-                LlenarDropDownList(selMasterEmpresa, " - Seleccione la Empresa - ", objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).Select(x => new JALBETIA.Comunicacion.WCF_Login.oResCatalogo { Id = x.Id, Nombre = x.Nombre }).ToList(), objUsuario.EmpresaSeleccionada != null ? objUsuario.EmpresaSeleccionada.Id : 0);
+                // The company list is built from every company of the user, with the selected one
+                // chosen. With one entry no placeholder is added.
+                LlenarDropDownList(selMasterEmpresa, " - Seleccione la Empresa - ", objUsuario.LstEmpresas.Select(x => new JALBETIA.Comunicacion.WCF_Login.oResCatalogo { Id = x.Id, Nombre = x.Nombre }).ToList(), objUsuario.EmpresaSeleccionada != null ? objUsuario.EmpresaSeleccionada.Id : 0);
 
                 if (objUsuario.EmpresaSeleccionada != null && objUsuario.EmpresaSeleccionada.Id != 0)
                     LlenarDropDownList(selMasterEmisor, " - Seleccione el Emisor - ", objUsuario.LstEmpresas.Where(x => x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault().LstEmisores.Select(x => new JALBETIA.Comunicacion.WCF_Login.oResCatalogo { Id = x.Id, Nombre = x.Nombre }).ToList(), objUsuario.EmisorSeleccionado != null ? objUsuario.EmisorSeleccionado.Id : 0);

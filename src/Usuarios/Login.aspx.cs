@@ -102,6 +102,9 @@ namespace JALBETIA.Web.Usuarios
             }
             else
             {
+                if (Session["objUsuario"] == null)
+                    Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
+
                 string sContrasenia = string.Empty;
                 sContrasenia = Session["objContrasenia"].ToString();
 

@@ -103,6 +103,9 @@ namespace JALBETIA.Web.Usuarios
             }
             else
             {
+                if (Session["objUsuario"] == null)
+                    Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/LoginGeneral.aspx");
+
                 string sContrasenia = string.Empty;
                 sContrasenia = Session["objContrasenia"].ToString();
 
