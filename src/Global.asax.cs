@@ -21,7 +21,7 @@ namespace JALBETIA.Web
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             ServicePointManager.ServerCertificateValidationCallback = (se, cert, chain, sslerror) =>
             {
-                return cert.Subject.Contains(ConfigurationManager.AppSettings["DominioAmbiente"].ToString());
+                return sslerror == System.Net.Security.SslPolicyErrors.None && cert.Subject.Contains(ConfigurationManager.AppSettings["DominioAmbiente"].ToString());
             };
         }
 

@@ -18,7 +18,7 @@ namespace JALBETIA.Web
             {
                 var words = new List<string>(sExt.Split('-'));
                 var firstSegment = words.FirstOrDefault();
-                string val = words[1];
+                string val = words.ElementAtOrDefault(1);
 
                 if (val=="001")
                 {

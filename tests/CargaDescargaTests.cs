@@ -150,6 +150,9 @@ namespace JALBETIA.Tests
             var texto = JObject.Parse(ConsultasTests.Subir(sitio, "Handler/HdlCargarImagen.ashx?catalogo=1", null, ("nota.txt", Encoding.ASCII.GetBytes("hola"))));
             Assert.Null((string)texto["ReponseCode"]);
             Assert.Null((string)texto["Mensaje"]);
+            // Un dibujo SVG es un documento que el navegador ejecuta, no una imagen que se guarde.
+            var svg = JObject.Parse(ConsultasTests.Subir(sitio, "Handler/HdlCargarImagen.ashx?catalogo=1", null, ("dibujo.svg", Encoding.ASCII.GetBytes("<svg xmlns=\"http://www.w3.org/2000/svg\"/>"))));
+            Assert.Null((string)svg["ReponseCode"]);
         }
 
         [Fact]
@@ -167,6 +170,11 @@ namespace JALBETIA.Tests
             var empresa = sitio.Servicio(Mant + "ObtenerEmpresaPorId", new { IdEmpresa = id });
             Assert.Matches(@"^\d{8}_\d{6}(_\d+)?\.png$", (string)empresa["UrlImagen"]);
             Assert.Matches(@"^\d{8}_\d{6}(_\d+)?\.gif$", (string)empresa["UrlImagenCargador"]);
+
+            // Un archivo que no es imagen ni PDF no se guarda y la empresa conserva su imagen.
+            Assert.Equal("05", (string)JObject.Parse(ConsultasTests.Subir(sitio, "Handler/HdlArchivos.ashx",
+                new { objUrl = "notas.txt", objTipoCarga = "Empresa", objArchivos = JsonConvert.SerializeObject(new { IdEmpresa = id }) }, ("notas.txt", new byte[] { 7 })))["ResponseCode"]);
+            Assert.Equal((string)empresa["UrlImagen"], (string)sitio.Servicio(Mant + "ObtenerEmpresaPorId", new { IdEmpresa = id })["UrlImagen"]);
         }
 
         [Fact]

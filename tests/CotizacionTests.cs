@@ -124,6 +124,10 @@ namespace JALBETIA.Tests
 
             Descargar(sitio, $"Handler/HdlDescargaPoliza.ashx?IdPoliza={B64((int)poliza["IdPoliza"])}&IdPlantillaNombre={B64(1)}",
                 "Carátula de la póliza " + numeroPoliza + " - Caratula");
+            // Sin sesión la carátula no se entrega: se pide iniciar sesión.
+            var anonimo = new Sitio().Get($"Handler/HdlDescargaPoliza.ashx?IdPoliza={B64((int)poliza["IdPoliza"])}&IdPlantillaNombre={B64(1)}");
+            Assert.Equal(HttpStatusCode.Found, anonimo.StatusCode);
+            Assert.EndsWith("Usuarios/Login.aspx", anonimo.Headers.Location.ToString());
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace JALBETIA.Web.Handler
 
             byte[] data = Convert.FromBase64String(context.Request.Params["JSON"]);
             DescargaoReqDescargaTabla objArchivos = new DescargaoReqDescargaTabla();
-            objArchivos = (DescargaoReqDescargaTabla)JsonConvert.DeserializeObject(Encoding.ASCII.GetString(data), objArchivos.GetType());
+            objArchivos = (DescargaoReqDescargaTabla)JsonConvert.DeserializeObject(Encoding.UTF8.GetString(data), objArchivos.GetType());
             IDescarga client = Comunicacion.CargaDescarga.Descarga.GetClient();
             DescargaoResCaratula objRes = client.ExportaTablasVarias(objArchivos);
             if (objRes.ResponseCode == "00")

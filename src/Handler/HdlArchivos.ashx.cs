@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
 using System.Web;
 using IMantenimiento = JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento;
 using Mantenimiento = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento;
@@ -100,7 +101,7 @@ namespace JALBETIA.Web.Handler
                 for (int i = 0; i < context.Request.Files.Count; i++)
                 {
                     file = context.Request.Files[i]; //Uploaded file
-                    if (file.ContentLength > 0 && (file.FileName == strFilename || strFilename == string.Empty))
+                    if (file.ContentLength > 0 && (file.FileName == strFilename || strFilename == string.Empty) && new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".pdf" }.Contains(Path.GetExtension(file.FileName).ToLowerInvariant()))
                     {
                         string filename = DateTime.Now.ToString("yyyyMMdd_hhmmss") + Path.GetExtension(file.FileName);
                         int p = 1;

@@ -46,7 +46,7 @@ namespace JALBETIA.Web.Handler
                     for (int i = 0; i < context.Request.Files.Count; i++)
                     {
                         file = context.Request.Files[i];
-                        if (file.ContentLength > 0 && MimeMapping.GetMimeMapping(Path.GetFileName(file.FileName)).StartsWith("image/", StringComparison.OrdinalIgnoreCase))
+                        if (file.ContentLength > 0 && MimeMapping.GetMimeMapping(Path.GetFileName(file.FileName)).StartsWith("image/", StringComparison.OrdinalIgnoreCase) && MimeMapping.GetMimeMapping(Path.GetFileName(file.FileName)) != "image/svg+xml")
                         {
                             String strFilename = Path.GetFileName(file.FileName); //Uploaded file name
                             String sSavePath = Path.Combine(urlImagen, strFilename);

@@ -32,7 +32,7 @@ namespace JALBETIA.Web.Handler
                 byte[] data = Convert.FromBase64String(context.Request.Params["JSON"]);
 
                 oReqCatalogoPlantillaPoliza objReqCatPlantillaPoliza = new oReqCatalogoPlantillaPoliza();
-                objReqCatPlantillaPoliza = (oReqCatalogoPlantillaPoliza)JsonConvert.DeserializeObject(Encoding.ASCII.GetString(data), objReqCatPlantillaPoliza.GetType());
+                objReqCatPlantillaPoliza = (oReqCatalogoPlantillaPoliza)JsonConvert.DeserializeObject(Encoding.UTF8.GetString(data), objReqCatPlantillaPoliza.GetType());
 
 
                 IMantenimiento client = Mantenimiento.GetClient();

@@ -3,6 +3,7 @@ using log4net;
 using System;
 using System.Text;
 using System.Web;
+using System.Web.SessionState;
 using ICotizacion = JALBETIA.Comunicacion.WCF_Cotizacion.ICotizacion;
 
 
@@ -11,11 +12,13 @@ namespace JALBETIA.Web.Handler
     /// <summary>
     /// Descripción breve de HdlDescargaPoliza
     /// </summary>
-    public class HdlDescargaPoliza : IHttpHandler
+    public class HdlDescargaPoliza : IHttpHandler, IRequiresSessionState
     {
 
         public void ProcessRequest(HttpContext context)
         {
+            if (Servicios.General.Usuarios.ValidaSesion())
+                context.Response.Redirect(System.Configuration.ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
 
             byte[] idPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
             int idPolizaDescrip = Convert.ToInt32(Encoding.ASCII.GetString(idPoliza));

@@ -22,7 +22,7 @@ namespace JALBETIA.Web.Handler
 
             byte[] data = Convert.FromBase64String(context.Request.Params["JSON"]);
             oReqListarPolizasEmitidas objListarPolizasEmitidas = new oReqListarPolizasEmitidas();
-            objListarPolizasEmitidas = (oReqListarPolizasEmitidas)JsonConvert.DeserializeObject(Encoding.ASCII.GetString(data), objListarPolizasEmitidas.GetType());
+            objListarPolizasEmitidas = (oReqListarPolizasEmitidas)JsonConvert.DeserializeObject(Encoding.UTF8.GetString(data), objListarPolizasEmitidas.GetType());
             IConsultas client = Comunicacion.Consultas.Consultas.GetClient();
             oResCaratula objRes = client.ExportaPolizasEmitidas(objListarPolizasEmitidas);
             if (objRes.ResponseCode == "00")

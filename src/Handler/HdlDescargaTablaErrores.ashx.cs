@@ -20,7 +20,7 @@ namespace JALBETIA.Web.Handler
 
             byte[] data = Convert.FromBase64String(context.Request.Params["JSON"]);
             oReqValidacionDatos objArchivos = new oReqValidacionDatos();
-            objArchivos = (oReqValidacionDatos)JsonConvert.DeserializeObject(Encoding.ASCII.GetString(data), objArchivos.GetType());
+            objArchivos = (oReqValidacionDatos)JsonConvert.DeserializeObject(Encoding.UTF8.GetString(data), objArchivos.GetType());
             IDescarga client = Comunicacion.CargaDescarga.Descarga.GetClient();
             DescargaoResCaratula objRes = client.ExportaTablaErrores(objArchivos);
             if (objRes.ResponseCode == "00")

@@ -20,7 +20,7 @@ namespace JALBETIA.Web.Handler
         {
             byte[] filtrosOriginalesBD = Convert.FromBase64String(context.Request.Params["JSON"]);
             oReqBitacoraGlobal filtroOriginal = new oReqBitacoraGlobal();
-            filtroOriginal = (oReqBitacoraGlobal)JsonConvert.DeserializeObject(Encoding.ASCII.GetString(filtrosOriginalesBD), filtroOriginal.GetType());
+            filtroOriginal = (oReqBitacoraGlobal)JsonConvert.DeserializeObject(Encoding.UTF8.GetString(filtrosOriginalesBD), filtroOriginal.GetType());
             IReportes client = Reportes.GetClient();
             oResCaratula objRes = client.ExportaDatosBitacoraAExportar(filtroOriginal);
             if (objRes.ResponseCode == "00")
