@@ -344,7 +344,7 @@ namespace JALBETIA.Web.Master
             }
         }
 
-        private static bool EsPaginaPrincipal(string strRuta)
+        internal static bool EsPaginaPrincipal(string strRuta)
         {
             string strPrincipal = System.Configuration.ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx";
             Uri uriPrincipal;

@@ -42,7 +42,7 @@ namespace JALBETIA.Web.Master
                     // Principal.aspx is exempt from the access check, and failed checks redirect
                     // to it, so skipping it here keeps a denied page from redirecting in a loop.
                     // The test compares the local path with the path of the Principal URL.
-                    if (!string.Equals(new Uri(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx").LocalPath, Request.Url.LocalPath, StringComparison.OrdinalIgnoreCase))
+                    if (!MasterExtranetLanromex.EsPaginaPrincipal(Request.Url.LocalPath))
                     {
 
                         ILogin loginWcf = Login.GetClient();

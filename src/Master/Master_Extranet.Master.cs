@@ -25,7 +25,7 @@ namespace JALBETIA.Web.Master
                 //Valida Página Activa
                 if (objUsuario == null)
                     Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
-                else if (!string.Equals(new Uri(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx").LocalPath, Request.Url.LocalPath, StringComparison.OrdinalIgnoreCase))
+                else if (!MasterExtranetLanromex.EsPaginaPrincipal(Request.Url.LocalPath))
                 {
                     JALBETIA.Comunicacion.WCF_Login.ILogin serviceUsuario = JALBETIA.Comunicacion.Usuarios.Login.GetClient();
                     JALBETIA.Comunicacion.WCF_Login.oResValidaPagina objValPagina;
