@@ -7,9 +7,6 @@ namespace JALBETIA.Web.Catalogos
 {
     public partial class CatalogoCoberturas : System.Web.UI.Page
     {
-        /// <summary>
-        /// Class name differs from the file name; the markup's Inherits must name this class.
-        /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
         }

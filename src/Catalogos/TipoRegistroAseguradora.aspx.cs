@@ -10,10 +10,6 @@ namespace JALBETIA.Web.Catalogos
 {
     public partial class TipoRegistro1 : System.Web.UI.Page
     {
-        /// <summary>
-        /// Class name differs from the file; the markup's Inherits and the designer partial must
-        /// both use this name.
-        /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
 
