@@ -16,16 +16,16 @@ namespace JALBETIA.Web.Handler
 
         public void ProcessRequest(HttpContext context)
         {
-            byte[] idCotizacion = Convert.FromBase64String((string)context.Request.Params["IdCotizacion"]);
-            int idCotizacionDescrip = Convert.ToInt32(Encoding.ASCII.GetString(idCotizacion));
+            byte[] bytesIdCotizacion = Convert.FromBase64String((string)context.Request.Params["IdCotizacion"]);
+            int idCotizacion = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdCotizacion));
 
-            byte[] IdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
-            int idIdPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(IdPlantillaNombre));
+            byte[] bytesIdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            int idPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPlantillaNombre));
 
             oReqGuardaCotizacion objReqGuardaCotiz = new oReqGuardaCotizacion
             {
-                IdCotizacion = idCotizacionDescrip,
-                IdPlantillaNombre = idIdPlantillaNombre
+                IdCotizacion = idCotizacion,
+                IdPlantillaNombre = idPlantillaNombre
             };
 
 

@@ -20,16 +20,16 @@ namespace JALBETIA.Web.Handler
             if (Servicios.General.Usuarios.ValidaSesion())
                 context.Response.Redirect(System.Configuration.ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
 
-            byte[] idPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
-            int idPolizaDescrip = Convert.ToInt32(Encoding.ASCII.GetString(idPoliza));
+            byte[] bytesIdPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
+            int idPoliza = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPoliza));
 
-            byte[] IdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
-            int idIdPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(IdPlantillaNombre));
+            byte[] bytesIdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            int idPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPlantillaNombre));
 
             oReqPoliza objReqPol = new oReqPoliza
             {
-                IdPoliza = idPolizaDescrip,
-                IdPlantillaNombre = idIdPlantillaNombre
+                IdPoliza = idPoliza,
+                IdPlantillaNombre = idPlantillaNombre
             };
 
 

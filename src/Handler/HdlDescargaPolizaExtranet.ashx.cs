@@ -17,20 +17,20 @@ namespace JALBETIA.Web.Handler
         public void ProcessRequest(HttpContext context)
         {
 
-            byte[] idPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
-            int idPolizaDescrip = Convert.ToInt32(Encoding.ASCII.GetString(idPoliza));
+            byte[] bytesIdPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
+            int idPoliza = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPoliza));
 
-            byte[] IdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
-            int idIdPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(IdPlantillaNombre));
+            byte[] bytesIdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            int idPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPlantillaNombre));
 
-            byte[] EsActual = Convert.FromBase64String((string)context.Request.Params["EsActual"]);
-            bool esActualBool = Convert.ToBoolean(Encoding.ASCII.GetString(EsActual));
+            byte[] bytesEsActual = Convert.FromBase64String((string)context.Request.Params["EsActual"]);
+            bool esActual = Convert.ToBoolean(Encoding.ASCII.GetString(bytesEsActual));
 
             oReqPoliza objReqPol = new oReqPoliza
             {
-                IdPoliza = idPolizaDescrip,
-                IdPlantillaNombre = idIdPlantillaNombre,
-                EsActual = esActualBool
+                IdPoliza = idPoliza,
+                IdPlantillaNombre = idPlantillaNombre,
+                EsActual = esActual
             };
 
 
