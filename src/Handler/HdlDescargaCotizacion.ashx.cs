@@ -16,10 +16,10 @@ namespace JALBETIA.Web.Handler
 
         public void ProcessRequest(HttpContext context)
         {
-            byte[] bytesIdCotizacion = Convert.FromBase64String((string)context.Request.Params["IdCotizacion"]);
+            byte[] bytesIdCotizacion = Convert.FromBase64String(context.Request.Params["IdCotizacion"]);
             int idCotizacion = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdCotizacion));
 
-            byte[] bytesIdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            byte[] bytesIdPlantillaNombre = Convert.FromBase64String(context.Request.Params["IdPlantillaNombre"]);
             int idPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPlantillaNombre));
 
             oReqGuardaCotizacion objReqGuardaCotiz = new oReqGuardaCotizacion

@@ -20,10 +20,10 @@ namespace JALBETIA.Web.Handler
             if (Servicios.General.Usuarios.ValidaSesion())
                 context.Response.Redirect(System.Configuration.ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
 
-            byte[] bytesIdPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
+            byte[] bytesIdPoliza = Convert.FromBase64String(context.Request.Params["IdPoliza"]);
             int idPoliza = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPoliza));
 
-            byte[] bytesIdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            byte[] bytesIdPlantillaNombre = Convert.FromBase64String(context.Request.Params["IdPlantillaNombre"]);
             int idPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPlantillaNombre));
 
             oReqPoliza objReqPol = new oReqPoliza

@@ -17,13 +17,13 @@ namespace JALBETIA.Web.Handler
         public void ProcessRequest(HttpContext context)
         {
 
-            byte[] bytesIdPoliza = Convert.FromBase64String((string)context.Request.Params["IdPoliza"]);
+            byte[] bytesIdPoliza = Convert.FromBase64String(context.Request.Params["IdPoliza"]);
             int idPoliza = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPoliza));
 
-            byte[] bytesIdPlantillaNombre = Convert.FromBase64String((string)context.Request.Params["IdPlantillaNombre"]);
+            byte[] bytesIdPlantillaNombre = Convert.FromBase64String(context.Request.Params["IdPlantillaNombre"]);
             int idPlantillaNombre = Convert.ToInt32(Encoding.ASCII.GetString(bytesIdPlantillaNombre));
 
-            byte[] bytesEsActual = Convert.FromBase64String((string)context.Request.Params["EsActual"]);
+            byte[] bytesEsActual = Convert.FromBase64String(context.Request.Params["EsActual"]);
             bool esActual = Convert.ToBoolean(Encoding.ASCII.GetString(bytesEsActual));
 
             oReqPoliza objReqPol = new oReqPoliza
