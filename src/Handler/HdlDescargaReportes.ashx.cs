@@ -14,7 +14,7 @@ namespace JALBETIA.Web.Handler
 
         public void ProcessRequest(HttpContext context)
         {
-            context.Response.ContentType = "texto/normal";
+            context.Response.ContentType = "text/plain";
             context.Response.Write("Hola a todos");
         }
 
