@@ -27,7 +27,7 @@ namespace JALBETIA.Web
 
                     objReq.NumeroPoliza = firstSegment;
 
-                    oResBasico objResC1 = clientC.ActualizaDomiciliacion(objReq);
+                    clientC.ActualizaDomiciliacion(objReq);
                 }               
             }
             Response.Write("<script>window.close();</script>");

@@ -38,7 +38,6 @@ namespace JALBETIA.Web.Handler
                 {
                     Directory.CreateDirectory(urlImagen);
                 }
-                HttpFileCollection uploadFiles = context.Request.Files;
 
                 if (context.Request.Files.Count > 0)
                 {

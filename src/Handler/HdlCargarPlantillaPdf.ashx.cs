@@ -27,7 +27,6 @@ namespace JALBETIA.Web.Handler
                 {
                     Directory.CreateDirectory(pathPlantilla);
                 }
-                HttpFileCollection uploadFiles = context.Request.Files;
 
                 if (context.Request.Files.Count > 0)
                 {
