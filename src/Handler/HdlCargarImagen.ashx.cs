@@ -18,7 +18,7 @@ namespace JALBETIA.Web.Handler
 
         public void ProcessRequest(HttpContext context)
         {
-            oResBasico objResPdf = new oResBasico();
+            oResBasico objResImagen = new oResBasico();
             try
             {
 
@@ -56,8 +56,8 @@ namespace JALBETIA.Web.Handler
                                 p++;
                             }
                             file.SaveAs(sSavePath);
-                            objResPdf.Mensaje = Path.GetFileName(sSavePath);
-                            objResPdf.ReponseCode = "00";
+                            objResImagen.Mensaje = Path.GetFileName(sSavePath);
+                            objResImagen.ReponseCode = "00";
                         }
                     }
                 }
@@ -66,10 +66,10 @@ namespace JALBETIA.Web.Handler
             catch (Exception ex)
             {
                 _log.Error(Errores.Metodo(ex));
-                objResPdf.ReponseCode = "01";
+                objResImagen.ReponseCode = "01";
             }
             context.Response.ContentType = "application/json";
-            context.Response.Write(JsonConvert.SerializeObject(objResPdf));
+            context.Response.Write(JsonConvert.SerializeObject(objResImagen));
         }
 
         public bool IsReusable
