@@ -17,15 +17,15 @@ namespace JALBETIA.Web
             if (sExt != null)
             {
                 var words = new List<string>(sExt.Split('-'));
-                var firstSegment = words.FirstOrDefault();
-                string val = words.ElementAtOrDefault(1);
+                var numeroPoliza = words.FirstOrDefault();
+                string codigo = words.ElementAtOrDefault(1);
 
-                if (val=="001")
+                if (codigo=="001")
                 {
                     oReqPoliza objReq = new oReqPoliza();
                     ICotizacion clientC = JALBETIA.Comunicacion.Cotizacion.Cotizacion.GetClient();
 
-                    objReq.NumeroPoliza = firstSegment;
+                    objReq.NumeroPoliza = numeroPoliza;
 
                     clientC.ActualizaDomiciliacion(objReq);
                 }               
