@@ -322,7 +322,7 @@ namespace JALBETIA.Web.Master
         /// list has exactly one item, which is then the only choice. Example: 3 items give 4
         /// entries with the placeholder at index 0. 1 item gives 1 entry and no placeholder.
         /// </summary>
-        private void LlenarDropDownList(System.Web.UI.WebControls.DropDownList selCatalgo, string strTextoBase, List<oResCatalogo> objCatalogoSession, int iSeleccionDefault)
+        private void LlenarDropDownList(System.Web.UI.WebControls.DropDownList selCatalogo, string strTextoBase, List<oResCatalogo> objCatalogoSession, int iSeleccionDefault)
         {
             List<oResCatalogo> objCatalogo = new List<oResCatalogo>();
             // A null list skips both the placeholder and the items, so the dropdown ends up empty.
@@ -332,15 +332,15 @@ namespace JALBETIA.Web.Master
                 objCatalogo.AddRange(objCatalogoSession);
 
             // A null control is ignored, so callers may pass dropdowns that are not on the page.
-            if (selCatalgo != null) //Si el Select que espera el registro es diferente de nulo
+            if (selCatalogo != null) //Si el Select que espera el registro es diferente de nulo
             {
-                selCatalgo.DataValueField = "Id";
-                selCatalgo.DataTextField = "Nombre";
-                selCatalgo.DataSource = objCatalogo;
-                selCatalgo.DataBind();
+                selCatalogo.DataValueField = "Id";
+                selCatalogo.DataTextField = "Nombre";
+                selCatalogo.DataSource = objCatalogo;
+                selCatalogo.DataBind();
                 // If no item has the requested value, FindByValue returns null, IndexOf gives -1,
                 // and no item is selected. Passing 0 selects the placeholder when there is one.
-                selCatalgo.SelectedIndex = selCatalgo.Items.IndexOf(selCatalgo.Items.FindByValue(iSeleccionDefault.ToString()));
+                selCatalogo.SelectedIndex = selCatalogo.Items.IndexOf(selCatalogo.Items.FindByValue(iSeleccionDefault.ToString()));
             }
         }
 

@@ -323,7 +323,7 @@ namespace JALBETIA.Web.Master
         /// item stands alone, so it is the one selected. A null list binds an empty control with no
         /// placeholder.
         /// </summary>
-        private void LlenarDropDownList(DropDownList selCatalgo, string strTextoBase, List<oResCatalogo> objCatalogoSession, int iSeleccionDefault)
+        private void LlenarDropDownList(DropDownList selCatalogo, string strTextoBase, List<oResCatalogo> objCatalogoSession, int iSeleccionDefault)
         {
             List<oResCatalogo> lstCatalogos = new List<oResCatalogo>();
 
@@ -339,15 +339,15 @@ namespace JALBETIA.Web.Master
             if (objCatalogoSession != null)
                 lstCatalogos.AddRange(objCatalogoSession);
 
-            if (selCatalgo != null)
+            if (selCatalogo != null)
             {
-                selCatalgo.DataValueField = "Id";
-                selCatalgo.DataTextField = "Nombre";
-                selCatalgo.DataSource = lstCatalogos;
-                selCatalgo.DataBind();
+                selCatalogo.DataValueField = "Id";
+                selCatalogo.DataTextField = "Nombre";
+                selCatalogo.DataSource = lstCatalogos;
+                selCatalogo.DataBind();
                 // When no item matches iSeleccionDefault, IndexOf returns -1 and the list keeps no
                 // explicit selection. A default of 0 selects the placeholder whenever one exists.
-                selCatalgo.SelectedIndex = selCatalgo.Items.IndexOf(selCatalgo.Items.FindByValue(iSeleccionDefault.ToString()));
+                selCatalogo.SelectedIndex = selCatalogo.Items.IndexOf(selCatalogo.Items.FindByValue(iSeleccionDefault.ToString()));
             }
         }
 

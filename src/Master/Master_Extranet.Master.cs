@@ -257,7 +257,7 @@ namespace JALBETIA.Web.Master
         /// Binds a catalog to a dropdown using Id as the value and Nombre as the text. When the
         /// control is null the call does nothing beyond building the list.
         /// </summary>
-        private void LlenarDropDownList(DropDownList selCatalgo, string strTextoBase, List<JALBETIA.Comunicacion.WCF_Login.oResCatalogo> objCatalogoSession, int iSeleccionDefault)
+        private void LlenarDropDownList(DropDownList selCatalogo, string strTextoBase, List<JALBETIA.Comunicacion.WCF_Login.oResCatalogo> objCatalogoSession, int iSeleccionDefault)
         {
             List<JALBETIA.Comunicacion.WCF_Login.oResCatalogo> objCatalogo = new List<JALBETIA.Comunicacion.WCF_Login.oResCatalogo>();
 
@@ -270,16 +270,16 @@ namespace JALBETIA.Web.Master
             if(objCatalogoSession != null)
                 objCatalogo.AddRange(objCatalogoSession);
 
-            if (selCatalgo != null)
+            if (selCatalogo != null)
             {
-                selCatalgo.DataValueField = "Id";
-                selCatalgo.DataTextField = "Nombre";
-                selCatalgo.DataSource = objCatalogo;
-                selCatalgo.DataBind();
+                selCatalogo.DataValueField = "Id";
+                selCatalogo.DataTextField = "Nombre";
+                selCatalogo.DataSource = objCatalogo;
+                selCatalogo.DataBind();
                 // FindByValue returns null when no item carries the value, so IndexOf gives -1 and
                 // the selection is cleared. A default of 0 picks the placeholder when one was
                 // added.
-                selCatalgo.SelectedIndex = selCatalgo.Items.IndexOf(selCatalgo.Items.FindByValue(iSeleccionDefault.ToString()));
+                selCatalogo.SelectedIndex = selCatalogo.Items.IndexOf(selCatalogo.Items.FindByValue(iSeleccionDefault.ToString()));
             }
         }
 
