@@ -35,14 +35,14 @@ namespace JALBETIA.Web.Usuarios
         protected void btnIngresar_Click(object sender, System.EventArgs e)
         {
             string sUsuario = txtUsuario.Text.Trim();
-            string sConstrasenia = txtContrasenia.Text.Trim();
+            string sContrasenia = txtContrasenia.Text.Trim();
 
             if (sUsuario == string.Empty)
             {
                 pMensaje.InnerText = "Es necesario ingresar el usuario para continuar.";
                 SetFocus(txtUsuario);
             }
-            else if (sConstrasenia == string.Empty)
+            else if (sContrasenia == string.Empty)
             {
                 pMensaje.InnerText = "Es necesario ingresar la contraseña para continuar.";
                 SetFocus(txtContrasenia);
@@ -55,7 +55,7 @@ namespace JALBETIA.Web.Usuarios
                 oReqLogin objReq = new oReqLogin
                 {
                     NombreUsuario = sUsuario,
-                    Contrasenia = sConstrasenia
+                    Contrasenia = sContrasenia
                 };
 
                 oResLogin objRes = clientLog.Validar(objReq);
