@@ -155,9 +155,9 @@ namespace JALBETIA.Web.Master
 
             if (objUsuario != null)
             {
-                oResBasico objResLogin = loginWcf.CerrarSesion(new oReqUsuario { IdUsuario = objUsuario.IdUsuario });
+                oResBasico objResBasico = loginWcf.CerrarSesion(new oReqUsuario { IdUsuario = objUsuario.IdUsuario });
 
-                if (objResLogin.ResponseCode == "00")
+                if (objResBasico.ResponseCode == "00")
                 {
                     Session.RemoveAll();
                     Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
@@ -179,12 +179,12 @@ namespace JALBETIA.Web.Master
             // parses.
             objMaster.IdEmpresa = int.Parse(selMasterEmpresa.SelectedValue);
 
-            Usuarios objUsuario = new Usuarios();
-            oResListadoBasico objLstMenu = objUsuario.ObtieneListaCatalogosSesion(objMaster);
+            Usuarios usuarios = new Usuarios();
+            oResListadoBasico objResLstCatalogo = usuarios.ObtieneListaCatalogosSesion(objMaster);
 
-            if (objLstMenu.ResponseCode != "S01")
+            if (objResLstCatalogo.ResponseCode != "S01")
             {
-                LlenarDropDownList(selMasterEmisor, " - Seleccione el Emisor - ", objLstMenu.LstCatalogo.ToList(), 0);
+                LlenarDropDownList(selMasterEmisor, " - Seleccione el Emisor - ", objResLstCatalogo.LstCatalogo.ToList(), 0);
                 LlenarDropDownList(selMasterPrograma, " - Seleccione el Programa - ", null, 0);
                 LlenarDropDownList(selMasterMarca, " - Seleccione la Marca - ", null, 0);
                 LlenarDropDownList(selMasterDistribuidor, " - Seleccione el Distribuidor - ", null, 0);
@@ -211,12 +211,12 @@ namespace JALBETIA.Web.Master
             objMaster.IdEmpresa = int.Parse(selMasterEmpresa.SelectedValue);
             objMaster.IdEmisor = int.Parse(selMasterEmisor.SelectedValue);
 
-            Usuarios objUsuario = new Usuarios();
-            oResListadoBasico objLstMenu = objUsuario.ObtieneListaCatalogosSesion(objMaster);
+            Usuarios usuarios = new Usuarios();
+            oResListadoBasico objResLstCatalogo = usuarios.ObtieneListaCatalogosSesion(objMaster);
 
-            if (objLstMenu.ResponseCode != "S01")
+            if (objResLstCatalogo.ResponseCode != "S01")
             {
-                LlenarDropDownList(selMasterPrograma, " - Seleccione el Programa - ", objLstMenu.LstCatalogo.ToList(), 0);
+                LlenarDropDownList(selMasterPrograma, " - Seleccione el Programa - ", objResLstCatalogo.LstCatalogo.ToList(), 0);
                 LlenarDropDownList(selMasterMarca, " - Seleccione la Marca - ", null, 0);
                 LlenarDropDownList(selMasterDistribuidor, " - Seleccione el Distribuidor - ", null, 0);
 
@@ -240,12 +240,12 @@ namespace JALBETIA.Web.Master
             objMaster.IdEmisor = int.Parse(selMasterEmisor.SelectedValue);
             objMaster.IdPrograma = int.Parse(selMasterPrograma.SelectedValue);
 
-            Usuarios objUsuario = new Usuarios();
-            oResListadoBasico objLstMenu = objUsuario.ObtieneListaCatalogosSesion(objMaster);
+            Usuarios usuarios = new Usuarios();
+            oResListadoBasico objResLstCatalogo = usuarios.ObtieneListaCatalogosSesion(objMaster);
 
-            if (objLstMenu.ResponseCode != "S01")
+            if (objResLstCatalogo.ResponseCode != "S01")
             {
-                LlenarDropDownList(selMasterMarca, " - Seleccione la Marca - ", objLstMenu.LstCatalogo.ToList(), 0);
+                LlenarDropDownList(selMasterMarca, " - Seleccione la Marca - ", objResLstCatalogo.LstCatalogo.ToList(), 0);
                 LlenarDropDownList(selMasterDistribuidor, " - Seleccione el Distribuidor - ", null, 0);
 
                 VisualizaPantalla(false);
@@ -268,13 +268,13 @@ namespace JALBETIA.Web.Master
             objMaster.IdPrograma = int.Parse(selMasterPrograma.SelectedValue);
             objMaster.IdMarca = int.Parse(selMasterMarca.SelectedValue);
 
-            Usuarios objUsuario = new Usuarios();
-            oResListadoBasico objLstMenu = objUsuario.ObtieneListaCatalogosSesion(objMaster);
+            Usuarios usuarios = new Usuarios();
+            oResListadoBasico objResLstCatalogo = usuarios.ObtieneListaCatalogosSesion(objMaster);
             oResLogin objUsuarioSesion = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-            if (objLstMenu.ResponseCode != "S01")
+            if (objResLstCatalogo.ResponseCode != "S01")
             {
-                LlenarDropDownList(selMasterDistribuidor, " - Seleccione el Distribuidor - ", objLstMenu.LstCatalogo.ToList(), 0);
+                LlenarDropDownList(selMasterDistribuidor, " - Seleccione el Distribuidor - ", objResLstCatalogo.LstCatalogo.ToList(), 0);
 
                 VisualizaPantalla(false);
                 Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx");
@@ -298,10 +298,10 @@ namespace JALBETIA.Web.Master
             objMaster.IdMarca = int.Parse(selMasterMarca.SelectedValue);
             objMaster.IdDistribuidor = int.Parse(selMasterDistribuidor.SelectedValue);
 
-            Usuarios objUsuario = new Usuarios();
-            oResListadoBasico objLstMenu = objUsuario.ObtieneListaCatalogosSesion(objMaster);
+            Usuarios usuarios = new Usuarios();
+            oResListadoBasico objResLstCatalogo = usuarios.ObtieneListaCatalogosSesion(objMaster);
 
-            if (objLstMenu.ResponseCode != "S01")
+            if (objResLstCatalogo.ResponseCode != "S01")
             {
                 oResLogin objUsuarioSesion = (oResLogin)Session["objUsuario"];
                 // The session object is dereferenced without a null check, so an expired session
