@@ -30,15 +30,15 @@ namespace JALBETIA.Web.Master
             else if (!EsPaginaPrincipal(Request.Url.LocalPath))
             {
                 ILogin comunicacion = Login.GetClient();
-                oResValidaPagina iResValidaPagina = comunicacion.ValidaAccesoPagina(new oReqValidaPagina { IdPerfil = objUsuario.IdPerfil, Url = Request.Url.LocalPath, IdUsuario= objUsuario.IdUsuario});
+                oResValidaPagina objResValida = comunicacion.ValidaAccesoPagina(new oReqValidaPagina { IdPerfil = objUsuario.IdPerfil, Url = Request.Url.LocalPath, IdUsuario= objUsuario.IdUsuario});
                 // Only "00" grants access. Any other code sends the user to the main page.
-                if (iResValidaPagina.ResponseCode != "00")
+                if (objResValida.ResponseCode != "00")
                     Response.Redirect(System.Configuration.ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Principal.aspx");
                 else
                 {
                     // These hidden fields pass the menu entry and user ids to the browser. They
                     // are filled only after a granted check, so they stay empty on the main page.
-                    hdnIdMenuPagina.Value = iResValidaPagina.IdMenuPagina.ToString();
+                    hdnIdMenuPagina.Value = objResValida.IdMenuPagina.ToString();
                     hdnIdUsuario.Value = objUsuario.IdUsuario.ToString();
                 }
             }
@@ -49,8 +49,8 @@ namespace JALBETIA.Web.Master
             {
                 hdnUrl.Value = System.Configuration.ConfigurationManager.AppSettings["urlSite"].ToString();
 
-                oResEmpresas LoaderEmpresa = objUsuario.LstEmpresas.Where(x => objUsuario.EmpresaSeleccionada != null && x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
-                imgLoader.Src = LoaderEmpresa != null ? LoaderEmpresa.UrlImagenCargador : ResolveUrl("~/img/Loading.gif");
+                oResEmpresas objEmpresaSeleccionada = objUsuario.LstEmpresas.Where(x => objUsuario.EmpresaSeleccionada != null && x.Id == objUsuario.EmpresaSeleccionada.Id).FirstOrDefault();
+                imgLoader.Src = objEmpresaSeleccionada != null ? objEmpresaSeleccionada.UrlImagenCargador : ResolveUrl("~/img/Loading.gif");
 
                 // Auto-selection goes from company to issuer, programme, brand and dealer. Each
                 // level is picked only when the level above is already chosen (Id > 0) and its
@@ -178,8 +178,8 @@ namespace JALBETIA.Web.Master
             // answers "00". Any other answer leaves the session and the page as they are.
             if (objUsuario != null)
             {
-                oResBasico iRes = comunicacion.CerrarSesion(new oReqUsuario { IdUsuario = objUsuario.IdUsuario });
-                if (iRes.ResponseCode == "00")
+                oResBasico objResBasico = comunicacion.CerrarSesion(new oReqUsuario { IdUsuario = objUsuario.IdUsuario });
+                if (objResBasico.ResponseCode == "00")
                 {
                     // Clears the whole session, not just objUsuario, before the user is sent to
                     // the login page.
@@ -197,11 +197,11 @@ namespace JALBETIA.Web.Master
         {
             // Each level sends every id from the top down to its own. The service needs the full
             // path to return the next level's list.
-            JALBETIA.ModeloWeb.Request.Usuarios.Master iReq = new JALBETIA.ModeloWeb.Request.Usuarios.Master
+            JALBETIA.ModeloWeb.Request.Usuarios.Master objMaster = new JALBETIA.ModeloWeb.Request.Usuarios.Master
             {
                 IdEmpresa = Convert.ToInt32(selMasterEmpresa.SelectedValue)
             };
-            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(iReq);
+            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(objMaster);
             // "S01" sends the user to the login page. Any other code is treated as success.
             if (res.ResponseCode != "S01")
             {
@@ -224,12 +224,12 @@ namespace JALBETIA.Web.Master
 
         protected void selMasterEmisor_ServerChange(object sender, EventArgs e)
         {
-            JALBETIA.ModeloWeb.Request.Usuarios.Master iReq = new JALBETIA.ModeloWeb.Request.Usuarios.Master
+            JALBETIA.ModeloWeb.Request.Usuarios.Master objMaster = new JALBETIA.ModeloWeb.Request.Usuarios.Master
             {
                 IdEmpresa = Convert.ToInt32(selMasterEmpresa.SelectedValue),
                 IdEmisor = Convert.ToInt32(selMasterEmisor.SelectedValue)
             };
-            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(iReq);
+            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(objMaster);
             if (res.ResponseCode != "S01")
             {
                 LlenarDropDownList(selMasterPrograma, " - Seleccione el Programa - ", res.LstCatalogo.ToList(), 0);
@@ -246,13 +246,13 @@ namespace JALBETIA.Web.Master
 
         protected void selMasterPrograma_ServerChange(object sender, EventArgs e)
         {
-            JALBETIA.ModeloWeb.Request.Usuarios.Master iReq = new JALBETIA.ModeloWeb.Request.Usuarios.Master
+            JALBETIA.ModeloWeb.Request.Usuarios.Master objMaster = new JALBETIA.ModeloWeb.Request.Usuarios.Master
             {
                 IdEmpresa = Convert.ToInt32(selMasterEmpresa.SelectedValue),
                 IdEmisor = Convert.ToInt32(selMasterEmisor.SelectedValue),
                 IdPrograma = Convert.ToInt32(selMasterPrograma.SelectedValue)
             };
-            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(iReq);
+            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(objMaster);
             if (res.ResponseCode != "S01")
             {
                 LlenarDropDownList(selMasterMarca, " - Seleccione la Marca - ", res.LstCatalogo.ToList(), 0);
@@ -268,14 +268,14 @@ namespace JALBETIA.Web.Master
 
         protected void selMasterMarca_ServerChange(object sender, EventArgs e)
         {
-            JALBETIA.ModeloWeb.Request.Usuarios.Master iReq = new JALBETIA.ModeloWeb.Request.Usuarios.Master
+            JALBETIA.ModeloWeb.Request.Usuarios.Master objMaster = new JALBETIA.ModeloWeb.Request.Usuarios.Master
             {
                 IdEmpresa = Convert.ToInt32(selMasterEmpresa.SelectedValue),
                 IdEmisor = Convert.ToInt32(selMasterEmisor.SelectedValue),
                 IdPrograma = Convert.ToInt32(selMasterPrograma.SelectedValue),
                 IdMarca = Convert.ToInt32(selMasterMarca.SelectedValue)
             };
-            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(iReq);
+            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(objMaster);
             // objUsuario is read here but not used in this handler.
             oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
             if (res.ResponseCode != "S01")
@@ -293,7 +293,7 @@ namespace JALBETIA.Web.Master
 
         protected void selMasterDistribuidor_ServerChange(object sender, EventArgs e)
         {
-            JALBETIA.ModeloWeb.Request.Usuarios.Master iReq = new JALBETIA.ModeloWeb.Request.Usuarios.Master
+            JALBETIA.ModeloWeb.Request.Usuarios.Master objMaster = new JALBETIA.ModeloWeb.Request.Usuarios.Master
             {
                 IdEmpresa = Convert.ToInt32(selMasterEmpresa.SelectedValue),
                 IdEmisor = Convert.ToInt32(selMasterEmisor.SelectedValue),
@@ -301,7 +301,7 @@ namespace JALBETIA.Web.Master
                 IdMarca = Convert.ToInt32(selMasterMarca.SelectedValue),
                 IdDistribuidor = Convert.ToInt32(selMasterDistribuidor.SelectedValue)
             };
-            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(iReq);
+            oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(objMaster);
             // The dealer handler does not redirect on success.
             if (res.ResponseCode != "S01")
             {
