@@ -276,8 +276,6 @@ namespace JALBETIA.Web.Master
                 IdMarca = Convert.ToInt32(selMasterMarca.SelectedValue)
             };
             oResListadoBasico res = new JALBETIA.Web.Servicios.General.Usuarios().ObtieneListaCatalogosSesion(objMaster);
-            // objUsuario is read here but not used in this handler.
-            oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
             if (res.ResponseCode != "S01")
             {
                 LlenarDropDownList(selMasterDistribuidor, " - Seleccione el Distribuidor - ", res.LstCatalogo.ToList(), 0);

@@ -270,7 +270,6 @@ namespace JALBETIA.Web.Master
 
             Usuarios usuarios = new Usuarios();
             oResListadoBasico objResLstCatalogo = usuarios.ObtieneListaCatalogosSesion(objMaster);
-            oResLogin objUsuarioSesion = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
             if (objResLstCatalogo.ResponseCode != "S01")
             {

@@ -208,7 +208,6 @@ namespace JALBETIA.Web.Master
 
             Servicios.General.Usuarios usuarios = new Servicios.General.Usuarios();
             JALBETIA.Comunicacion.WCF_Login.oResListadoBasico objResLstCatalogo = usuarios.ObtieneListaCatalogosSesion(objMaster);
-            JALBETIA.Comunicacion.WCF_Login.oResLogin objResLogin = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
 
             // Only the distributor list is refilled here, and the body stays hidden until a
             // distributor is chosen.
