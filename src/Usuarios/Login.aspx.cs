@@ -105,8 +105,7 @@ namespace JALBETIA.Web.Usuarios
                 if (Session["objUsuario"] == null)
                     Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/Login.aspx");
 
-                string sContrasenia = string.Empty;
-                sContrasenia = Session["objContrasenia"].ToString();
+                string sContrasenia = Session["objContrasenia"].ToString();
 
                 ILogin clientLog = JALBETIA.Comunicacion.Usuarios.Login.GetClient();
                 oResLogin objUsuario = (oResLogin)Session["objUsuario"];

@@ -106,8 +106,7 @@ namespace JALBETIA.Web.Usuarios
                 if (Session["objUsuario"] == null)
                     Response.Redirect(ConfigurationManager.AppSettings["urlSite"].ToString() + "Usuarios/LoginGeneral.aspx");
 
-                string sContrasenia = string.Empty;
-                sContrasenia = Session["objContrasenia"].ToString();
+                string sContrasenia = Session["objContrasenia"].ToString();
 
                 ILogin clientLog = JALBETIA.Comunicacion.Usuarios.Login.GetClient();
                 oResLogin objUsuario = (oResLogin)Session["objUsuario"];
