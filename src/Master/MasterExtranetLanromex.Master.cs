@@ -160,7 +160,7 @@ namespace JALBETIA.Web.Master
                         .Where(x => x.Id == objUsuario.ProgramaSeleccionado.Id).FirstOrDefault().LstMarcas
                         .Where(x => x.Id == objUsuario.MarcaSeleccionada.Id).FirstOrDefault().LstDistribuidores
                         .Select(x => new oResCatalogo { Id = x.Id, Nombre = x.Nombre }).ToList()
-                        , objUsuario.DistribuidorSeleccionado?.Id ?? 0);
+                        , objUsuario.DistribuidorSeleccionado != null ? objUsuario.DistribuidorSeleccionado.Id : 0);
 
 
                 // The menu and page body are shown only when a dealer is selected. Every other
