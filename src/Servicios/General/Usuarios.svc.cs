@@ -213,12 +213,12 @@ namespace JALBETIA.Web.Servicios.General
             // The chain goes company, issuer, programme, brand, dealer, each looked up inside the
             // one matched before it. The first id with no match decides which list is returned,
             // and every level above it stays selected in the session.
-            var ObjUsuarioLogeado = objUsuario.LstEmpresas.Where(x => x.Id == objRequest.IdEmpresa).FirstOrDefault();
-            if (ObjUsuarioLogeado != null)
+            var empresa = objUsuario.LstEmpresas.Where(x => x.Id == objRequest.IdEmpresa).FirstOrDefault();
+            if (empresa != null)
             {
-                objUsuario.EmpresaSeleccionada = ObjUsuarioLogeado;
+                objUsuario.EmpresaSeleccionada = empresa;
                 HttpContext.Current.Session["objUsuario"] = objUsuario;
-                var emisor = ObjUsuarioLogeado.LstEmisores.Where(x => x.Id == objRequest.IdEmisor).FirstOrDefault();
+                var emisor = empresa.LstEmisores.Where(x => x.Id == objRequest.IdEmisor).FirstOrDefault();
                 if (emisor != null)
                 {
                     objUsuario.EmisorSeleccionado = emisor;
@@ -285,7 +285,7 @@ namespace JALBETIA.Web.Servicios.General
                 {
                     objRespuesta = new oResListadoBasico
                     {
-                        LstCatalogo = ObjUsuarioLogeado.LstEmisores.Select(x => new oResCatalogo
+                        LstCatalogo = empresa.LstEmisores.Select(x => new oResCatalogo
                         {
                             Id = x.Id,
                             Nombre = x.Nombre
