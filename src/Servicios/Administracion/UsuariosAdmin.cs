@@ -122,8 +122,8 @@ namespace JALBETIA.Web.Servicios.Administracion
                 return new oResListadoPerfilAdmin { ResponseCode = "S01" };
             else
             {
-                JALBETIA.Comunicacion.WCF_UsuariosAdmin.IUsuariosAdmin proxyMenus = JALBETIA.Comunicacion.Administracion.UsuariosAdmin.GetClient();
-                var resultado = proxyMenus.ListaPerfiles(objRequest);
+                JALBETIA.Comunicacion.WCF_UsuariosAdmin.IUsuariosAdmin proxyPerfiles = JALBETIA.Comunicacion.Administracion.UsuariosAdmin.GetClient();
+                var resultado = proxyPerfiles.ListaPerfiles(objRequest);
 
                 return resultado;
             }
@@ -136,8 +136,8 @@ namespace JALBETIA.Web.Servicios.Administracion
             {
                 JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                 objRequest.IdPerfil = objUsuario.IdPerfil;
-                JALBETIA.Comunicacion.WCF_UsuariosAdmin.IUsuariosAdmin proxyMenus = JALBETIA.Comunicacion.Administracion.UsuariosAdmin.GetClient();
-                var resultado = proxyMenus.ListarPerfilesAdmin(objRequest);
+                JALBETIA.Comunicacion.WCF_UsuariosAdmin.IUsuariosAdmin proxyPerfiles = JALBETIA.Comunicacion.Administracion.UsuariosAdmin.GetClient();
+                var resultado = proxyPerfiles.ListarPerfilesAdmin(objRequest);
 
                 return resultado;
             }
