@@ -68,12 +68,11 @@ namespace JALBETIA.Web.Servicios.Cotizacion
                     };
                 else
                 {
-                    // Both variables read the same session entry. The user id and the selected
-                    // company, issuer and program all come from one login object.
-                    oResLogin sesion = (oResLogin)HttpContext.Current.Session["objUsuario"];
+                    // The user id and the selected company, issuer and program all come from one
+                    // login object.
                     oResLogin usuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
 
-                    objRequest.IdUsuario = sesion.IdUsuario;
+                    objRequest.IdUsuario = usuario.IdUsuario;
                     // Throws if no company, issuer or program has been selected. The catch then
                     // returns "01".
                     objRequest.iIdEmpresa = usuario.EmpresaSeleccionada.Id;
