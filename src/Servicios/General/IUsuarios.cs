@@ -5,7 +5,6 @@ using System.Web;
 using JALBETIA.Comunicacion.WCF_Login;
 using JALBETIA.ModeloWeb.Request.Usuarios;
 using JALBETIA.ModeloWeb.Response.Usuarios;
-using Master = JALBETIA.ModeloWeb.Request.Usuarios.Master;
 
 namespace JALBETIA.Web.Servicios.General
 {
