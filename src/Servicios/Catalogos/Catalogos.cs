@@ -21,9 +21,6 @@ namespace JALBETIA.Web.Servicios.Catalogos
         /// </summary>
         private static readonly log4net.ILog _log = log4net.LogManager.GetLogger(typeof(Catalogos));
 
-        /// <summary>
-        /// The response type name is a generated proxy type and is used exactly as generated.
-        /// </summary>
         [WebMethod]
         public oResListadoGenericoOfoResGeneralyOv15nO6 ListarCatalogos(oReqListar objRequest){
 
