@@ -87,8 +87,8 @@ namespace JALBETIA.Web.Servicios.CargaDescarga
                 {
                     JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                     objRequest.IdUsuario = objUsuario.IdUsuario;
-                    JALBETIA.Comunicacion.WCF_Descarga.IDescarga proxyAcceso = JALBETIA.Comunicacion.CargaDescarga.Descarga.GetClient();
-                    resultado = proxyAcceso.EliminaDatosConfiguracion(objRequest);
+                    JALBETIA.Comunicacion.WCF_Descarga.IDescarga proxy = JALBETIA.Comunicacion.CargaDescarga.Descarga.GetClient();
+                    resultado = proxy.EliminaDatosConfiguracion(objRequest);
                 }
             }
             catch (Exception ex)
