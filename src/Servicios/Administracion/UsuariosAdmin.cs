@@ -229,7 +229,6 @@ namespace JALBETIA.Web.Servicios.Administracion
                 return new oResListadoAsegAdmin { ResponseCode = "S01" };
             else
             {
-                JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                 JALBETIA.Comunicacion.WCF_UsuariosAdmin.IUsuariosAdmin proxyAseg = JALBETIA.Comunicacion.Administracion.UsuariosAdmin.GetClient();
                 var resultado = proxyAseg.ListaAseguradoras(objRequest);
                 return resultado;
@@ -255,7 +254,6 @@ namespace JALBETIA.Web.Servicios.Administracion
                 return new oResListadoRepAdmin { ResponseCode = "S01" };
             else
             {
-                JALBETIA.Comunicacion.WCF_Login.oResLogin objUsuario = (JALBETIA.Comunicacion.WCF_Login.oResLogin)HttpContext.Current.Session["objUsuario"];
                 JALBETIA.Comunicacion.WCF_UsuariosAdmin.IUsuariosAdmin proxyRep = JALBETIA.Comunicacion.Administracion.UsuariosAdmin.GetClient();
                 var resultado = proxyRep.ListarReportesU(objRequest);
                 return resultado;
