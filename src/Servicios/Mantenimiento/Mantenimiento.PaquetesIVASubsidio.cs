@@ -23,9 +23,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
             // A fresh client is obtained on every call. Whatever the backend returns, including
             // failures reported in its own ResponseCode, is passed back unchanged.
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListarPaquete();
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarPaquete();
+            return objResponse;
         }
 
         public oResListadoBasico ListarUsoSubramo()
@@ -33,9 +33,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListarUsoSubramo();
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarUsoSubramo();
+            return objResponse;
         }
 
         public oResListadoBasico ListarMarcaSubmarca()
@@ -43,9 +43,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListarMarcaSubmarca();
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarMarcaSubmarca();
+            return objResponse;
         }
 
         public oResBasico AddAseguradora(oReqCoberturasAseguradora objRequest)
@@ -55,7 +55,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             // This assumes the session holds an oResLogin under "objUsuario" once ValidaSesion has
             // let the call through. A missing entry would make objUsario null and throw on the
             // next line.
@@ -63,8 +63,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             // This overwrites any iIdUsuario the client sent, so the backend records the session
             // user and not a value from the request.
             objRequest.iIdUsuario = objUsario.IdUsuario;
-            var consul = obj.AddAseguradora(objRequest);
-            return consul;
+            var objResponse = client.AddAseguradora(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -76,11 +76,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.iIdUsuario = objUsario.IdUsuario;
-            var consul = obj.DropAseguradora(objRequest);
-            return consul;
+            var objResponse = client.DropAseguradora(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoGenericoOfoResIVAyOv15nO6  { ResponseCode = "S01" };   
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListaIVA(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListaIVA(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoIVA ObtieneIVA(oReqCatalogoIVA objRequest)
@@ -102,9 +102,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoIVA { ResponseCode = "S01" };   
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ObtieneIVA(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneIVA(objRequest);
+            return objResponse;
         }
 
         public oResBasico ActualizaIVA(oReqCatalogoIVA objRequest)
@@ -117,9 +117,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario; 
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ActualizaIVA(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaIVA(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -132,9 +132,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
              
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.EliminaIVA(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaIVA(objRequest);
+            return objResponse;
 
         }
 
@@ -143,9 +143,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListarTipoSubsidio();
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarTipoSubsidio();
+            return objResponse;
         }
 
         /// <summary>
@@ -157,9 +157,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoGenericoOfoResTipoSubsidioyOv15nO6 { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListaTipoSubsidio(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListaTipoSubsidio(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoTipoSubsidio ObtieneTipoSubsidio(oReqCatalogoTipoSubsidio objRequest)
@@ -167,9 +167,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoTipoSubsidio { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ObtieneTipoSubsidio(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneTipoSubsidio(objRequest);
+            return objResponse;
         }
 
         public oResBasico ActualizaTipoSubsidio(oReqCatalogoTipoSubsidio objRequest)
@@ -182,9 +182,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario;
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ActualizaTipoSubsidio(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaTipoSubsidio(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -196,9 +196,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.EliminaTipoSubsidio(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaTipoSubsidio(objRequest);
+            return objResponse;
 
         }
 
@@ -214,9 +214,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             ((oFiltros)objRequest).IdUsuario = objUsario.IdUsuario;
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListaConstanteVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListaConstanteVida(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoConstanteVida ObtieneConstanteVida(oReqCatalogoConstanteVida objRequest)
@@ -224,9 +224,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoConstanteVida { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ObtieneConstanteVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneConstanteVida(objRequest);
+            return objResponse;
         }
 
         public oResBasico ActualizaConstanteVida(oReqCatalogoConstanteVida objRequest)
@@ -237,9 +237,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario;
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ActualizaConstanteVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaConstanteVida(objRequest);
+            return objResponse;
         }
 
         public oResBasico EliminaConstanteVida(oReqCatalogoConstanteVida objRequest)
@@ -248,9 +248,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.EliminaConstanteVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaConstanteVida(objRequest);
+            return objResponse;
 
         }
 
@@ -259,9 +259,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListarProgramaAseguradora();
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarProgramaAseguradora();
+            return objResponse;
         }
 
         /// <summary>
@@ -273,9 +273,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListarProgramaA();
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarProgramaA();
+            return objResponse;
         }
 
         public oResListadoBasico ListarAseguradora()
@@ -283,9 +283,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListarAseguradora();
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarAseguradora();
+            return objResponse;
         }
 
         public oResListadoGenericoOfoResTablaRangosPolizaVidayOv15nO6 ListaRangosPolizaVida(oReqListarGenerico objRequest)
@@ -297,9 +297,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             ((oFiltros)objRequest).IdUsuario = objUsario.IdUsuario;
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListaRangosPolizaVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListaRangosPolizaVida(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoRangosPolizaVida ObtieneRangosPolizaVida(oReqCatalogoRangosPolizaVida objRequest)
@@ -307,9 +307,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoRangosPolizaVida { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ObtieneRangosPolizaVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneRangosPolizaVida(objRequest);
+            return objResponse;
         }
 
         public oResBasico ActualizaRangosPolizaVida(oReqCatalogoRangosPolizaVida objRequest)
@@ -320,9 +320,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario;
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ActualizaRangosPolizaVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaRangosPolizaVida(objRequest);
+            return objResponse;
         }
 
         public oResBasico EliminaRangosPolizaVida(oReqCatalogoRangosPolizaVida objRequest)
@@ -331,9 +331,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.EliminaRangosPolizaVida(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaRangosPolizaVida(objRequest);
+            return objResponse;
 
         }
 
@@ -345,9 +345,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoGenericoOfoResGeneralyOv15nO6 { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ListaCatalogoPaquetes(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListaCatalogoPaquetes(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -361,9 +361,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario;
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ActualizaCatalogoPaquetes(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaCatalogoPaquetes(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -375,9 +375,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.EliminaCatalogoPaquetes(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaCatalogoPaquetes(objRequest);
+            return objResponse;
 
         }
 
@@ -386,9 +386,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var consul = obj.ObtieneCatalogoPaquete(objRequest);
-            return consul;
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneCatalogoPaquete(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -402,11 +402,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario;
-            var consul = obj.AddProgramaMarca(objRequest);
-            return consul;
+            var objResponse = client.AddProgramaMarca(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -418,11 +418,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoGenericoOfoResCatalogoProgramaMarcayOv15nO6 { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario;
-            var consul = obj.ListaCatalogoProgramaMarca(objRequest);
-            return consul;
+            var objResponse = client.ListaCatalogoProgramaMarca(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -433,11 +433,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoGenericoOfoResCatalogoProgramaMarcayOv15nO6 { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = objUsario.IdUsuario;
-            var consul = obj.EliminaCatalogoProgramaMarca(objRequest);
-            return consul;
+            var objResponse = client.EliminaCatalogoProgramaMarca(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -448,11 +448,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.iIdUsuario = objUsario.IdUsuario;
-            var consul = obj.AddPAseguradora(objRequest);
-            return consul;
+            var objResponse = client.AddPAseguradora(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -463,11 +463,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.iIdUsuario = objUsario.IdUsuario;
-            var consul = obj.DropPAseguradora(objRequest);
-            return consul;
+            var objResponse = client.DropPAseguradora(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -479,11 +479,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.iIdUsuario = objUsario.IdUsuario;
-            var consul = obj.AddPConfiguracion(objRequest);
-            return consul;
+            var objResponse = client.AddPConfiguracion(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -494,11 +494,11 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
-            WCF_Mantenimiento.IMantenimiento obj = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             objRequest.iIdUsuario = objUsario.IdUsuario;
-            var consul = obj.DropPConfiguracion(objRequest);
-            return consul;
+            var objResponse = client.DropPConfiguracion(objRequest);
+            return objResponse;
         }
     }
 }

@@ -22,9 +22,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
             // A new back-end client is obtained on each call and is not kept in a field, so no
             // connection state is shared between requests.
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.EliminaContribuyente(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaContribuyente(objRequest);
+            return objResponse;
         }
         #region Uso 
 
@@ -37,17 +37,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (Usuarios.ValidaSesion()) return new oResListadoGenericoOfoResUsoyOv15nO6 { ResponseCode = "S01" };
 
 
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarUso(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarUso(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoUso ObtieneUso(oReqCatalogoUso objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResCatalogoUso { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtieneUso(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneUso(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -65,9 +65,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             // This overwrites whatever IdUsuario the client sent on the caller's request object,
             // so the back-end always receives the session user's id, not a client-supplied one.
             objRequest.IdUsuario = usuario.IdUsuario;
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ActualizaUso(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaUso(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -77,9 +77,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         public oResBasico EliminaUso(oReqCatalogoUso objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.EliminaUso(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaUso(objRequest);
+            return objResponse;
         }
 
         #endregion
@@ -93,17 +93,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (Usuarios.ValidaSesion()) return new oResListadoGenericoOfoResAseguramientoyOv15nO6 { ResponseCode = "S01" };
 
 
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarAseguramiento(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarAseguramiento(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoAseguramiento ObtieneAseguramiento(oReqCatalogoAseguramiento objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResCatalogoAseguramiento { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtieneAseguramiento(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneAseguramiento(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -116,17 +116,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = usuario.IdUsuario;
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ActualizaAseguramiento(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaAseguramiento(objRequest);
+            return objResponse;
         }
 
         public oResBasico EliminaAseguramiento(oReqCatalogoAseguramiento objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.EliminaAseguramiento(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaAseguramiento(objRequest);
+            return objResponse;
         }
 
         #endregion
@@ -136,17 +136,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         public oResListadoGenericoOfoResTipoPagoVehiculoyOv15nO6 ListarTipoPagoVehiculo(oReqListarGenerico objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResListadoGenericoOfoResTipoPagoVehiculoyOv15nO6 { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarTipoPagoVehiculo(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarTipoPagoVehiculo(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoTipoPagoVehiculo ObtieneTipoPagoVehiculo(oReqCatalogoTipoPagoVehiculo objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResCatalogoTipoPagoVehiculo { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtieneTipoPagoVehiculo(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneTipoPagoVehiculo(objRequest);
+            return objResponse;
         }
 
         public oResBasico ActualizaTipoPagoVehiculo(oReqCatalogoTipoPagoVehiculo objRequest)
@@ -154,17 +154,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = usuario.IdUsuario;
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ActualizaTipoPagoVehiculo(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaTipoPagoVehiculo(objRequest);
+            return objResponse;
         }
 
         public oResBasico EliminaTipoPagoVehiculo(oReqCatalogoTipoPagoVehiculo objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.EliminaTipoPagoVehiculo(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaTipoPagoVehiculo(objRequest);
+            return objResponse;
         }
 
         #endregion
@@ -177,9 +177,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         public oResListadoBasico ListarEmisorPrograma()
         {
             if (Usuarios.ValidaSesion()) return new oResListadoBasico { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarEmisorPrograma();
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarEmisorPrograma();
+            return objResponse;
         }
         /// <summary>
         /// This is distinct from ListarTipoPago further down. They have different request and
@@ -188,17 +188,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         public oResListadoGenericoOfoResTipoPagoyOv15nO6 ListaTipoPago(oReqListarGenerico objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResListadoGenericoOfoResTipoPagoyOv15nO6 { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListaTipoPago(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListaTipoPago(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoTipoPago ObtieneTipoPago(oReqCatalogoTipoPago objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResCatalogoTipoPago { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtieneTipoPago(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneTipoPago(objRequest);
+            return objResponse;
         }
 
         public oResBasico ActualizaTipoPago(oReqCatalogoTipoPago objRequest)
@@ -206,17 +206,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = usuario.IdUsuario;
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ActualizaTipoPago(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaTipoPago(objRequest);
+            return objResponse;
         }
 
         public oResBasico EliminaTipoPago(oReqCatalogoTipoPago objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.EliminaTipoPago(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaTipoPago(objRequest);
+            return objResponse;
         }
         #endregion
 
@@ -225,9 +225,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         public oResListadoGenericoOfoResPlantillaPolizayOv15nO6 ListarPlantillaPoliza(oReqListarGenerico objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResListadoGenericoOfoResPlantillaPolizayOv15nO6 { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarPlantillaPoliza(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarPlantillaPoliza(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -236,17 +236,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         public oResNombrePlantillaPoliza ObtieneNombrePlantillaPoliza(oReqCatalogoPlantillaPoliza objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResNombrePlantillaPoliza { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtieneNombrePlantillaPoliza(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneNombrePlantillaPoliza(objRequest);
+            return objResponse;
         }
 
         public oResCatalogoPlantillaPoliza ObtienePlantillaPoliza(oReqCatalogoPlantillaPoliza objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResCatalogoPlantillaPoliza { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtienePlantillaPoliza(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtienePlantillaPoliza(objRequest);
+            return objResponse;
         }
 
         public oResBasico ActualizaPlantillaPoliza(oReqCatalogoPlantillaPoliza objRequest)
@@ -257,17 +257,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             // This is the same session-user stamping as the other updates, written inline. A
             // missing "objUsuario" entry throws here in the same way.
             objRequest.IdUsuario = ((oResLogin)System.Web.HttpContext.Current.Session["objUsuario"]).IdUsuario;
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ActualizaPlantillaPoliza(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaPlantillaPoliza(objRequest);
+            return objResponse;
         }
 
         public oResBasico EliminaPlantillaPoliza(oReqCatalogoPlantillaPoliza objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.EliminaPlantillaPoliza(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaPlantillaPoliza(objRequest);
+            return objResponse;
         }
         #endregion
 
@@ -282,9 +282,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (Usuarios.ValidaSesion()) return new oResCatalogoPlantillaPolizaConfiguracion { ResponseCode = "S01" };
 
 
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtienePlantillaPolizaConfiguracion(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtienePlantillaPolizaConfiguracion(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -297,9 +297,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
             objRequest.IdUsuario = usuario.IdUsuario;
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ActualizaPlantillaPolizaConfiguracion(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaPlantillaPolizaConfiguracion(objRequest);
+            return objResponse;
         }
 
         public oResBasico EliminaPlantillaPolizaConfiguracion(oReqCatalogoPlantillaPolizaConfiguracion objRequest)
@@ -307,9 +307,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (Usuarios.ValidaSesion()) return new oResBasico { ResponseCode = "S01" };
            
 
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.EliminaPlantillaPolizaConfiguracion(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.EliminaPlantillaPolizaConfiguracion(objRequest);
+            return objResponse;
         }
         #endregion
 
@@ -324,17 +324,17 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (Usuarios.ValidaSesion()) return new oResListadoBasico { ResponseCode = "S01" };
          
 
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarProgramaAseguradoras(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarProgramaAseguradoras(objRequest);
+            return objResponse;
         }
 
         public oResListadoReferencia ListarProgramaAseguradoraReferencia()
         {
             if (Usuarios.ValidaSesion()) return new oResListadoReferencia { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarProgramaAseguradoraReferencia();
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarProgramaAseguradoraReferencia();
+            return objResponse;
         }
 
         /// <summary>
@@ -345,18 +345,18 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         public oResListadoBasico ListartipoPagos()
         {
             if (Usuarios.ValidaSesion()) return new oResListadoBasico { ResponseCode = "S01" };
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarTipoPagos();
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarTipoPagos();
+            return objResponse;
         }
         public oResListadoBasico ListarUsos()
         {
             if (Usuarios.ValidaSesion()) return new oResListadoBasico { ResponseCode = "S01" };
          
 
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarUsos();
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarUsos();
+            return objResponse;
 
         }
         #endregion
@@ -373,18 +373,18 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             // Reading the session here still requires "objUsuario" to cast to oResLogin, even
             // though the value is not used afterwards.
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtieneBeneficiario(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneBeneficiario(objRequest);
+            return objResponse;
         }
 
         public oResponseGralOfoResCatalogoBeneficiarioyOv15nO6 ObtieneBeneficiariosPorId(oReqGen objRequest)
         {
             if (Usuarios.ValidaSesion()) return new oResponseGralOfoResCatalogoBeneficiarioyOv15nO6 { ResponseCode = "S01" };
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ObtieneBeneficiariosPorId(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ObtieneBeneficiariosPorId(objRequest);
+            return objResponse;
         }
 
         /// <summary>
@@ -395,18 +395,18 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         {
             if (Usuarios.ValidaSesion()) return new oResListadoGenOfoResCatalogo7Q2GfyFs { ResponseCode = "S01" };
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarEmisores();
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarEmisores();
+            return objResponse;
         }
 
         public oResListadoGenOfoResCatalogo7Q2GfyFs ListarPrograma()
         {
             if (Usuarios.ValidaSesion()) return new oResListadoGenOfoResCatalogo7Q2GfyFs { ResponseCode = "S01" };
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarPrograma();
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarPrograma();
+            return objResponse;
         }
 
         /// <summary>
@@ -417,9 +417,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         {
             if (Usuarios.ValidaSesion()) return new oResListadoGenOfoResCatalogo7Q2GfyFs { ResponseCode = "S01" };
             var usuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ListarTipoPago();
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ListarTipoPago();
+            return objResponse;
         }
 
         /// <summary>
@@ -434,9 +434,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             // Beneficiaries record the session user in IdUsuarioCreacion rather than IdUsuario.
             // The field name must match what the back-end reads for this entity.
             objRequest.IdUsuarioCreacion = usuario.IdUsuario;
-            var procesar = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            var finalizar = procesar.ActualizaBeneficiario(objRequest);
-            return finalizar;
+            var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            var objResponse = client.ActualizaBeneficiario(objRequest);
+            return objResponse;
         }
         #endregion
 

@@ -30,11 +30,10 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                // client sends in this field never reaches the back end.
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               // A client is requested on every call. The variable is named objLogin, but it is
-               // the maintenance back-end client.
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               // A client is requested on every call.
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
                // The back end's result, including its ResponseCode, is passed through as is.
-               oResBasico ActualizaZonaResult = objLogin.ActualizaZona(objRequest);
+               oResBasico ActualizaZonaResult = client.ActualizaZona(objRequest);
 
                return ActualizaZonaResult;
            }
@@ -53,8 +52,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
            else
            {
                // The request object is forwarded exactly as received.
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaZonaResult = objLogin.EliminaZona(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaZonaResult = client.EliminaZona(objRequest);
 
                return EliminaZonaResult;
            }
@@ -74,8 +73,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResTablaFactorVigenciayOv15nO6 ListaFactorVigenciaResult = objLogin.ListaFactorVigencia(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResTablaFactorVigenciayOv15nO6 ListaFactorVigenciaResult = client.ListaFactorVigencia(objRequest);
 
                return ListaFactorVigenciaResult;
            }
@@ -89,8 +88,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResCatalogoFactorVigencia() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResCatalogoFactorVigencia ObtieneFactorVigenciaResult = objLogin.ObtieneFactorVigencia(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResCatalogoFactorVigencia ObtieneFactorVigenciaResult = client.ObtieneFactorVigencia(objRequest);
 
                return ObtieneFactorVigenciaResult;
            }
@@ -110,8 +109,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaFactorVigenciaResult = objLogin.ActualizaFactorVigencia(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaFactorVigenciaResult = client.ActualizaFactorVigencia(objRequest);
 
                return ActualizaFactorVigenciaResult;
            }
@@ -125,8 +124,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaFactorVigenciaResult = objLogin.EliminaFactorVigencia(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaFactorVigenciaResult = client.EliminaFactorVigencia(objRequest);
 
                return EliminaFactorVigenciaResult;
            }
@@ -141,8 +140,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResListadoGenericoOfoResDerechoPolizayOv15nO6() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResDerechoPolizayOv15nO6 ListaDerechoPolizaResult = objLogin.ListaDerechoPoliza(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResDerechoPolizayOv15nO6 ListaDerechoPolizaResult = client.ListaDerechoPoliza(objRequest);
 
                return ListaDerechoPolizaResult;
            }
@@ -156,8 +155,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResCatalogoDerechoPoliza() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResCatalogoDerechoPoliza ObtieneDerechoPolizaResult = objLogin.ObtieneDerechoPoliza(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResCatalogoDerechoPoliza ObtieneDerechoPolizaResult = client.ObtieneDerechoPoliza(objRequest);
 
                return ObtieneDerechoPolizaResult;
            }
@@ -175,8 +174,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaDerechoPolizaResult = objLogin.ActualizaDerechoPoliza(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaDerechoPolizaResult = client.ActualizaDerechoPoliza(objRequest);
 
                return ActualizaDerechoPolizaResult;
            }
@@ -190,8 +189,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaDerechoPolizaResult = objLogin.EliminaDerechoPoliza(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaDerechoPolizaResult = client.EliminaDerechoPoliza(objRequest);
 
                return EliminaDerechoPolizaResult;
            }
@@ -209,8 +208,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResDetalleCaratulaAseguradorayOv15nO6 ListaDetalleCaratulaAseguradoraResult = objLogin.ListaDetalleCaratulaAseguradora(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResDetalleCaratulaAseguradorayOv15nO6 ListaDetalleCaratulaAseguradoraResult = client.ListaDetalleCaratulaAseguradora(objRequest);
 
                return ListaDetalleCaratulaAseguradoraResult;
            }
@@ -225,8 +224,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResDetalleCaratulaAseguradoraConfiguracion() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResDetalleCaratulaAseguradoraConfiguracion ObtieneDetalleCaratulaAseguradoraResult = objLogin.ObtieneDetalleCaratulaAseguradora(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResDetalleCaratulaAseguradoraConfiguracion ObtieneDetalleCaratulaAseguradoraResult = client.ObtieneDetalleCaratulaAseguradora(objRequest);
 
                return ObtieneDetalleCaratulaAseguradoraResult;
            }
@@ -243,8 +242,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaDetalleCaratulaAseguradoraResult = objLogin.ActualizaDetalleCaratulaAseguradora(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaDetalleCaratulaAseguradoraResult = client.ActualizaDetalleCaratulaAseguradora(objRequest);
 
                return ActualizaDetalleCaratulaAseguradoraResult;
            }
@@ -258,8 +257,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaDetalleCaratulaAseguradoraResult = objLogin.EliminaDetalleCaratulaAseguradora(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaDetalleCaratulaAseguradoraResult = client.EliminaDetalleCaratulaAseguradora(objRequest);
 
                return EliminaDetalleCaratulaAseguradoraResult;
            }
@@ -276,8 +275,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResTipoRegistroyOv15nO6 ListaTipoRegistroResult = objLogin.ListaTipoRegistro(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResTipoRegistroyOv15nO6 ListaTipoRegistroResult = client.ListaTipoRegistro(objRequest);
 
                return ListaTipoRegistroResult;
            }
@@ -291,8 +290,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResTipoRegistroConfiguracion() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResTipoRegistroConfiguracion ObtieneTipoRegistroResult = objLogin.ObtieneTipoRegistro(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResTipoRegistroConfiguracion ObtieneTipoRegistroResult = client.ObtieneTipoRegistro(objRequest);
 
                return ObtieneTipoRegistroResult;
            }
@@ -309,8 +308,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaTipoRegistroResult = objLogin.ActualizaTipoRegistro(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaTipoRegistroResult = client.ActualizaTipoRegistro(objRequest);
 
                return ActualizaTipoRegistroResult;
            }
@@ -324,8 +323,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaTipoRegistroResult = objLogin.EliminaTipoRegistro(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaTipoRegistroResult = client.EliminaTipoRegistro(objRequest);
 
                return EliminaTipoRegistroResult;
            }
@@ -342,8 +341,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResReportesyOv15nO6 ListaReportesResult = objLogin.ListaReportes(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResReportesyOv15nO6 ListaReportesResult = client.ListaReportes(objRequest);
 
                return ListaReportesResult;
            }
@@ -357,8 +356,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResReportesConfiguracion() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResReportesConfiguracion ObtieneReportesResult = objLogin.ObtieneReportes(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResReportesConfiguracion ObtieneReportesResult = client.ObtieneReportes(objRequest);
 
                return ObtieneReportesResult;
            }
@@ -375,8 +374,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaReportesResult = objLogin.ActualizaReportes(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaReportesResult = client.ActualizaReportes(objRequest);
 
                return ActualizaReportesResult;
            }
@@ -390,8 +389,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaReportesResult = objLogin.EliminaReportes(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaReportesResult = client.EliminaReportes(objRequest);
 
                return EliminaReportesResult;
            }
@@ -408,8 +407,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResMonedayOv15nO6 ListaMonedaResult = objLogin.ListaMoneda(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResMonedayOv15nO6 ListaMonedaResult = client.ListaMoneda(objRequest);
 
                return ListaMonedaResult;
            }
@@ -423,8 +422,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResMonedaConfiguracion() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResMonedaConfiguracion ObtieneMonedaResult = objLogin.ObtieneMoneda(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResMonedaConfiguracion ObtieneMonedaResult = client.ObtieneMoneda(objRequest);
 
                return ObtieneMonedaResult;
            }
@@ -441,8 +440,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaMonedaResult = objLogin.ActualizaMoneda(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaMonedaResult = client.ActualizaMoneda(objRequest);
 
                return ActualizaMonedaResult;
            }
@@ -456,8 +455,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaMonedaResult = objLogin.EliminaMoneda(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaMonedaResult = client.EliminaMoneda(objRequest);
 
                return EliminaMonedaResult;
            }
@@ -471,8 +470,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResListadoGenericoOfoResDerechoPolizaVidayOv15nO6() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResDerechoPolizaVidayOv15nO6 ListaDerechoPolizaVidaResult = objLogin.ListaDerechoPolizaVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResDerechoPolizaVidayOv15nO6 ListaDerechoPolizaVidaResult = client.ListaDerechoPolizaVida(objRequest);
 
                return ListaDerechoPolizaVidaResult;
            }
@@ -486,8 +485,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResCatalogoDerechoPolizaVida() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResCatalogoDerechoPolizaVida ObtieneDerechoPolizaVidaResult = objLogin.ObtieneDerechoPolizaVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResCatalogoDerechoPolizaVida ObtieneDerechoPolizaVidaResult = client.ObtieneDerechoPolizaVida(objRequest);
 
                return ObtieneDerechoPolizaVidaResult;
            }
@@ -504,8 +503,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaDerechoPolizaVidaResult = objLogin.ActualizaDerechoPolizaVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaDerechoPolizaVidaResult = client.ActualizaDerechoPolizaVida(objRequest);
 
                return ActualizaDerechoPolizaVidaResult;
            }
@@ -519,8 +518,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaDerechoPolizaVidaResult = objLogin.EliminaDerechoPolizaVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaDerechoPolizaVidaResult = client.EliminaDerechoPolizaVida(objRequest);
 
                return EliminaDerechoPolizaVidaResult;
            }
@@ -535,8 +534,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResListadoGenericoOfoResLimiteResponsabilidadVidayOv15nO6() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResListadoGenericoOfoResLimiteResponsabilidadVidayOv15nO6 ListaLimiteResponsabilidadVidaResult = objLogin.ListaLimiteResponsabilidadVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResListadoGenericoOfoResLimiteResponsabilidadVidayOv15nO6 ListaLimiteResponsabilidadVidaResult = client.ListaLimiteResponsabilidadVida(objRequest);
 
                return ListaLimiteResponsabilidadVidaResult;
            }
@@ -550,8 +549,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResCatalogoLimiteResponsabilidadVida() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResCatalogoLimiteResponsabilidadVida ObtieneLimiteResponsabilidadVidaResult = objLogin.ObtieneLimiteResponsabilidadVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResCatalogoLimiteResponsabilidadVida ObtieneLimiteResponsabilidadVidaResult = client.ObtieneLimiteResponsabilidadVida(objRequest);
 
                return ObtieneLimiteResponsabilidadVidaResult;
            }
@@ -568,8 +567,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                oResLogin objUsuario = (oResLogin)System.Web.HttpContext.Current.Session["objUsuario"];
                objRequest.IdUsuario = objUsuario.IdUsuario;
 
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico ActualizaLimiteResponsabilidadVidaResult = objLogin.ActualizaLimiteResponsabilidadVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico ActualizaLimiteResponsabilidadVidaResult = client.ActualizaLimiteResponsabilidadVida(objRequest);
 
                return ActualizaLimiteResponsabilidadVidaResult;
            }
@@ -583,8 +582,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-               oResBasico EliminaLimiteResponsabilidadVidaResult = objLogin.EliminaLimiteResponsabilidadVida(objRequest);
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               oResBasico EliminaLimiteResponsabilidadVidaResult = client.EliminaLimiteResponsabilidadVida(objRequest);
 
                return EliminaLimiteResponsabilidadVidaResult;
            }
@@ -599,9 +598,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                return new oResListadoBasico() { ResponseCode = "S01" };
            else
            {
-               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento objLogin = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+               JALBETIA.Comunicacion.WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
                // The back-end call takes no arguments, and its result is returned as is.
-               oResListadoBasico ListarVehiculoResult = objLogin.ListarVehiculo();
+               oResListadoBasico ListarVehiculoResult = client.ListarVehiculo();
 
                return ListarVehiculoResult;
            }

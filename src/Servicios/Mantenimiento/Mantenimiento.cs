@@ -106,9 +106,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResListadoLineaNegocio ListadoAseguradoras = client.ListarLineaNegocio(objRequest);
+                oResListadoLineaNegocio ListadoLineaNegocio = client.ListarLineaNegocio(objRequest);
 
-                return ListadoAseguradoras;
+                return ListadoLineaNegocio;
 
             }
         }
@@ -180,9 +180,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResListadoCoberturas ListadoPolizas = client.ObtieneCoberturas(objRequest);
+                oResListadoCoberturas ListadoCoberturas = client.ObtieneCoberturas(objRequest);
 
-                return ListadoPolizas;
+                return ListadoCoberturas;
 
             }
         }
@@ -205,9 +205,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 // value passed in Programa.
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResListadoBasico ListarCoberturas = client.ListarDistribuidor();
+                oResListadoBasico ListarDistribuidor = client.ListarDistribuidor();
 
-                return ListarCoberturas;
+                return ListarDistribuidor;
 
             }
         }
@@ -389,9 +389,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResListadoCodigosPost ListadoPrograma = client.ObtieneCodigosPost(objRequest);
+                oResListadoCodigosPost ListadoCodigosPost = client.ObtieneCodigosPost(objRequest);
 
-                return ListadoPrograma;
+                return ListadoCodigosPost;
 
             }
         }
@@ -413,9 +413,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResListadoSubsidios ListadoPrograma = client.ObtieneSubsidios(objRequest);
+                oResListadoSubsidios ListadoSubsidios = client.ObtieneSubsidios(objRequest);
 
-                return ListadoPrograma;
+                return ListadoSubsidios;
 
             }
         }
@@ -442,9 +442,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResListadoRangosPolizas ListadoAseguradoras = client.ObtieneRangos(objRequest);
+                oResListadoRangosPolizas ListadoRangos = client.ObtieneRangos(objRequest);
 
-                return ListadoAseguradoras;
+                return ListadoRangos;
 
             }
         }
@@ -605,9 +605,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResCatalogoAseguradora ListarCatalogos = client.ObtieneAseguradorasPorId(objRequest);
+                oResCatalogoAseguradora CatalogoAseguradora = client.ObtieneAseguradorasPorId(objRequest);
 
-                return ListarCatalogos;
+                return CatalogoAseguradora;
 
             }
         }
@@ -629,9 +629,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResCatalogoLineaNegocio ListarLineaNegocio = client.ObtieneLineaNegocioPorId(objRequest);
+                oResCatalogoLineaNegocio CatalogoLineaNegocio = client.ObtieneLineaNegocioPorId(objRequest);
 
-                return ListarLineaNegocio;
+                return CatalogoLineaNegocio;
 
             }
         }
@@ -649,9 +649,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             {
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResCatalogoBancos ListarCatalogos = client.ObtieneBancosPorId(objRequest);
+                oResCatalogoBancos CatalogoBancos = client.ObtieneBancosPorId(objRequest);
 
-                return ListarCatalogos;
+                return CatalogoBancos;
 
             }
         }
@@ -836,9 +836,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResCatalogoCoberturas ListarCoberturas = client.ObtieneCoberturasPorId(objRequest);
+                oResCatalogoCoberturas CatalogoCoberturas = client.ObtieneCoberturasPorId(objRequest);
 
-                return ListarCoberturas;
+                return CatalogoCoberturas;
 
             }
         }
@@ -910,9 +910,9 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
                 var client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
 
-                oResCatalogoDistribuidor ListarCoberturas = client.ObtieneCatalogoDistribuidorPorId(objRequest);
+                oResCatalogoDistribuidor CatalogoDistribuidor = client.ObtieneCatalogoDistribuidorPorId(objRequest);
 
-                return ListarCoberturas;
+                return CatalogoDistribuidor;
 
             }
         }
