@@ -29,8 +29,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         #region Uso 
 
         /// <summary>
-        /// Returns the back-end response unchanged. The generated generic list type in the
-        /// signature must match what the WCF proxy returns.
+        /// Returns the back-end response unchanged.
         /// </summary>
         public oResListadoGenericoOfoResUsoyOv15nO6 ListarUso(oReqListarUso objRequest)
         {

@@ -52,8 +52,7 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
         }
 
         /// <summary>
-        /// This is a generic vehicle listing. The response type name comes from the back-end
-        /// service contract, so it must match that contract exactly.
+        /// This is a generic vehicle listing.
         /// </summary>
         public Comunicacion.WCF_Mantenimiento.oResListadoGenericoOfoResVehiculoyOv15nO6 ListaVehiculo(Comunicacion.WCF_Mantenimiento.oReqListarGenerico objRequest)
         {
