@@ -57,12 +57,12 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             // This assumes the session holds an oResLogin under "objUsuario" once ValidaSesion has
-            // let the call through. A missing entry would make objUsario null and throw on the
+            // let the call through. A missing entry would make objUsuario null and throw on the
             // next line.
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
             // This overwrites any iIdUsuario the client sent, so the backend records the session
             // user and not a value from the request.
-            objRequest.iIdUsuario = objUsario.IdUsuario;
+            objRequest.iIdUsuario = objUsuario.IdUsuario;
             var objResponse = client.AddAseguradora(objRequest);
             return objResponse;
         }
@@ -77,8 +77,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResListadoBasico { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.iIdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsuario.IdUsuario;
             var objResponse = client.DropAseguradora(objRequest);
             return objResponse;
         }
@@ -114,8 +114,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             
             // The user is stamped before the client is created, so the update always reaches the
             // backend attributed to the session user.
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario; 
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario; 
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             var objResponse = client.ActualizaIVA(objRequest);
@@ -179,8 +179,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
 
             // Any IdUsuario sent by the client is replaced with the session user before the update
             // is forwarded.
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             var objResponse = client.ActualizaTipoSubsidio(objRequest);
@@ -211,8 +211,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResListadoGenericoOfoResConstanteVidayOv15nO6 { ResponseCode = "S01" };
 
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            ((oFiltros)objRequest).IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            ((oFiltros)objRequest).IdUsuario = objUsuario.IdUsuario;
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             var objResponse = client.ListaConstanteVida(objRequest);
@@ -234,8 +234,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
 
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             var objResponse = client.ActualizaConstanteVida(objRequest);
@@ -294,8 +294,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResListadoGenericoOfoResTablaRangosPolizaVidayOv15nO6 { ResponseCode = "S01" };
 
             // The session user is read only after ValidaSesion has passed.
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            ((oFiltros)objRequest).IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            ((oFiltros)objRequest).IdUsuario = objUsuario.IdUsuario;
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             var objResponse = client.ListaRangosPolizaVida(objRequest);
@@ -317,8 +317,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
 
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             var objResponse = client.ActualizaRangosPolizaVida(objRequest);
@@ -358,8 +358,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
             if (ValidaSesion())
                 return new oResBasico { ResponseCode = "S01" };
 
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
             var objResponse = client.ActualizaCatalogoPaquetes(objRequest);
@@ -403,8 +403,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
             var objResponse = client.AddProgramaMarca(objRequest);
             return objResponse;
         }
@@ -419,8 +419,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResListadoGenericoOfoResCatalogoProgramaMarcayOv15nO6 { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
             var objResponse = client.ListaCatalogoProgramaMarca(objRequest);
             return objResponse;
         }
@@ -434,8 +434,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResListadoGenericoOfoResCatalogoProgramaMarcayOv15nO6 { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.IdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.IdUsuario = objUsuario.IdUsuario;
             var objResponse = client.EliminaCatalogoProgramaMarca(objRequest);
             return objResponse;
         }
@@ -449,8 +449,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.iIdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsuario.IdUsuario;
             var objResponse = client.AddPAseguradora(objRequest);
             return objResponse;
         }
@@ -464,8 +464,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.iIdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsuario.IdUsuario;
             var objResponse = client.DropPAseguradora(objRequest);
             return objResponse;
         }
@@ -480,8 +480,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.iIdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsuario.IdUsuario;
             var objResponse = client.AddPConfiguracion(objRequest);
             return objResponse;
         }
@@ -495,8 +495,8 @@ namespace JALBETIA.Web.Servicios.Mantenimiento
                 return new oResCatalogoPaquete { ResponseCode = "S01" };
 
             WCF_Mantenimiento.IMantenimiento client = JALBETIA.Comunicacion.Mantenimiento.Mantenimiento.GetClient();
-            oResLogin objUsario = (oResLogin)HttpContext.Current.Session["objUsuario"];
-            objRequest.iIdUsuario = objUsario.IdUsuario;
+            oResLogin objUsuario = (oResLogin)HttpContext.Current.Session["objUsuario"];
+            objRequest.iIdUsuario = objUsuario.IdUsuario;
             var objResponse = client.DropPConfiguracion(objRequest);
             return objResponse;
         }
