@@ -45,7 +45,8 @@ namespace JALBETIA.Web.Handler
                     for (int i = 0; i < context.Request.Files.Count; i++)
                     {
                         file = context.Request.Files[i];
-                        if (file.ContentLength > 0 && MimeMapping.GetMimeMapping(Path.GetFileName(file.FileName)).StartsWith("image/", StringComparison.OrdinalIgnoreCase) && MimeMapping.GetMimeMapping(Path.GetFileName(file.FileName)) != "image/svg+xml")
+                        string sTipo = MimeMapping.GetMimeMapping(Path.GetFileName(file.FileName));
+                        if (file.ContentLength > 0 && sTipo.StartsWith("image/", StringComparison.OrdinalIgnoreCase) && sTipo != "image/svg+xml")
                         {
                             String strFilename = Path.GetFileName(file.FileName); //Uploaded file name
                             String sSavePath = Path.Combine(urlImagen, strFilename);
